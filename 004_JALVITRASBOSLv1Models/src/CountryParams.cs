@@ -1,0 +1,34 @@
+namespace JALVITRA.SBO.SL.v1.Models
+{
+    using Microsoft.OData.Client;
+    using JALVITRA.SBO.SL.v1.Models;
+
+    [OriginalName("CountryParams")]
+    public partial class CountryParams
+    {
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _Code;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _Name;
+
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [OriginalName("Code")]
+        public virtual string Code
+        {
+            get { return _Code; }
+            set { _Code = value; }
+        }
+
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [OriginalName("Name")]
+        public virtual string Name
+        {
+            get { return _Name; }
+            set { _Name = value; }
+        }
+
+        public CountryParams()
+        {
+        }
+    }
+}

@@ -1,0 +1,666 @@
+namespace JALVITRA.SBO.SL.v1.Models
+{
+    /// <summary>
+    /// There are no comments for WizardPaymentMethod in the schema.
+    /// </summary>
+    /// <KeyProperties>
+    /// WizardPaymentMethodCode
+    /// </KeyProperties>
+    [Microsoft.OData.Client.OriginalNameAttribute("WizardPaymentMethodSingle")]
+    public class WizardPaymentMethodSingle : Microsoft.OData.Client.DataServiceQuerySingle<WizardPaymentMethod>
+    {
+        /// <summary>
+        /// Initialize a new WizardPaymentMethodSingle object.
+        /// </summary>
+        public WizardPaymentMethodSingle(Microsoft.OData.Client.DataServiceContext context, string path)
+            : base(context, path)
+        {
+        }
+        
+        /// <summary>
+        /// Initialize a new WizardPaymentMethodSingle object.
+        /// </summary>
+        public WizardPaymentMethodSingle(Microsoft.OData.Client.DataServiceContext context, string path, bool isComposable)
+            : base(context, path, isComposable)
+        {
+        }
+        
+        /// <summary>
+        /// Initialize a new WizardPaymentMethodSingle object.
+        /// </summary>
+        public WizardPaymentMethodSingle(Microsoft.OData.Client.DataServiceQuerySingle<WizardPaymentMethod> query)
+            : base(query)
+        {
+        }
+        #region Navigation Properties
+        
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("PurchaseDeliveryNotes")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> PurchaseDeliveryNotes
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._PurchaseDeliveryNotes == null))
+                {
+                    this._PurchaseDeliveryNotes = this.Context.CreateQuery<Document>(GetPath("PurchaseDeliveryNotes"));
+                }
+                return this._PurchaseDeliveryNotes;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _PurchaseDeliveryNotes;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("CorrectionPurchaseInvoiceReversal")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> CorrectionPurchaseInvoiceReversal
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._CorrectionPurchaseInvoiceReversal == null))
+                {
+                    this._CorrectionPurchaseInvoiceReversal = this.Context.CreateQuery<Document>(GetPath("CorrectionPurchaseInvoiceReversal"));
+                }
+                return this._CorrectionPurchaseInvoiceReversal;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _CorrectionPurchaseInvoiceReversal;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("Drafts")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> Drafts
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._Drafts == null))
+                {
+                    this._Drafts = this.Context.CreateQuery<Document>(GetPath("Drafts"));
+                }
+                return this._Drafts;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _Drafts;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("BlanketAgreements")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<BlanketAgreement> BlanketAgreements
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._BlanketAgreements == null))
+                {
+                    this._BlanketAgreements = this.Context.CreateQuery<BlanketAgreement>(GetPath("BlanketAgreements"));
+                }
+                return this._BlanketAgreements;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<BlanketAgreement> _BlanketAgreements;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("CreditNotes")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> CreditNotes
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._CreditNotes == null))
+                {
+                    this._CreditNotes = this.Context.CreateQuery<Document>(GetPath("CreditNotes"));
+                }
+                return this._CreditNotes;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _CreditNotes;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("Invoices")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> Invoices
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._Invoices == null))
+                {
+                    this._Invoices = this.Context.CreateQuery<Document>(GetPath("Invoices"));
+                }
+                return this._Invoices;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _Invoices;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("GoodsReturnRequest")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> GoodsReturnRequest
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._GoodsReturnRequest == null))
+                {
+                    this._GoodsReturnRequest = this.Context.CreateQuery<Document>(GetPath("GoodsReturnRequest"));
+                }
+                return this._GoodsReturnRequest;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _GoodsReturnRequest;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("PurchaseRequests")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> PurchaseRequests
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._PurchaseRequests == null))
+                {
+                    this._PurchaseRequests = this.Context.CreateQuery<Document>(GetPath("PurchaseRequests"));
+                }
+                return this._PurchaseRequests;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _PurchaseRequests;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("User")]
+        public virtual UserSingle User
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._User == null))
+                {
+                    this._User = new UserSingle(this.Context, GetPath("User"));
+                }
+                return this._User;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private UserSingle _User;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("Country")]
+        public virtual CountrySingle Country
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._Country == null))
+                {
+                    this._Country = new CountrySingle(this.Context, GetPath("Country"));
+                }
+                return this._Country;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private CountrySingle _Country;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("ChartOfAccount")]
+        public virtual ChartOfAccountSingle ChartOfAccount
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._ChartOfAccount == null))
+                {
+                    this._ChartOfAccount = new ChartOfAccountSingle(this.Context, GetPath("ChartOfAccount"));
+                }
+                return this._ChartOfAccount;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private ChartOfAccountSingle _ChartOfAccount;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("PaymentTermsType")]
+        public virtual PaymentTermsTypeSingle PaymentTermsType
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._PaymentTermsType == null))
+                {
+                    this._PaymentTermsType = new PaymentTermsTypeSingle(this.Context, GetPath("PaymentTermsType"));
+                }
+                return this._PaymentTermsType;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private PaymentTermsTypeSingle _PaymentTermsType;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("HouseBankAccount")]
+        public virtual HouseBankAccountSingle HouseBankAccount
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._HouseBankAccount == null))
+                {
+                    this._HouseBankAccount = new HouseBankAccountSingle(this.Context, GetPath("HouseBankAccount"));
+                }
+                return this._HouseBankAccount;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private HouseBankAccountSingle _HouseBankAccount;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("InventoryGenEntries")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> InventoryGenEntries
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._InventoryGenEntries == null))
+                {
+                    this._InventoryGenEntries = this.Context.CreateQuery<Document>(GetPath("InventoryGenEntries"));
+                }
+                return this._InventoryGenEntries;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _InventoryGenEntries;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("Orders")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> Orders
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._Orders == null))
+                {
+                    this._Orders = this.Context.CreateQuery<Document>(GetPath("Orders"));
+                }
+                return this._Orders;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _Orders;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("DeliveryNotes")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> DeliveryNotes
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._DeliveryNotes == null))
+                {
+                    this._DeliveryNotes = this.Context.CreateQuery<Document>(GetPath("DeliveryNotes"));
+                }
+                return this._DeliveryNotes;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _DeliveryNotes;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("PurchaseDownPayments")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> PurchaseDownPayments
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._PurchaseDownPayments == null))
+                {
+                    this._PurchaseDownPayments = this.Context.CreateQuery<Document>(GetPath("PurchaseDownPayments"));
+                }
+                return this._PurchaseDownPayments;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _PurchaseDownPayments;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("Returns")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> Returns
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._Returns == null))
+                {
+                    this._Returns = this.Context.CreateQuery<Document>(GetPath("Returns"));
+                }
+                return this._Returns;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _Returns;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("CorrectionPurchaseInvoice")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> CorrectionPurchaseInvoice
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._CorrectionPurchaseInvoice == null))
+                {
+                    this._CorrectionPurchaseInvoice = this.Context.CreateQuery<Document>(GetPath("CorrectionPurchaseInvoice"));
+                }
+                return this._CorrectionPurchaseInvoice;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _CorrectionPurchaseInvoice;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("CorrectionInvoice")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> CorrectionInvoice
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._CorrectionInvoice == null))
+                {
+                    this._CorrectionInvoice = this.Context.CreateQuery<Document>(GetPath("CorrectionInvoice"));
+                }
+                return this._CorrectionInvoice;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _CorrectionInvoice;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("CorrectionInvoiceReversal")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> CorrectionInvoiceReversal
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._CorrectionInvoiceReversal == null))
+                {
+                    this._CorrectionInvoiceReversal = this.Context.CreateQuery<Document>(GetPath("CorrectionInvoiceReversal"));
+                }
+                return this._CorrectionInvoiceReversal;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _CorrectionInvoiceReversal;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("PurchaseInvoices")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> PurchaseInvoices
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._PurchaseInvoices == null))
+                {
+                    this._PurchaseInvoices = this.Context.CreateQuery<Document>(GetPath("PurchaseInvoices"));
+                }
+                return this._PurchaseInvoices;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _PurchaseInvoices;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("PurchaseCreditNotes")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> PurchaseCreditNotes
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._PurchaseCreditNotes == null))
+                {
+                    this._PurchaseCreditNotes = this.Context.CreateQuery<Document>(GetPath("PurchaseCreditNotes"));
+                }
+                return this._PurchaseCreditNotes;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _PurchaseCreditNotes;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("BusinessPartners")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<BusinessPartner> BusinessPartners
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._BusinessPartners == null))
+                {
+                    this._BusinessPartners = this.Context.CreateQuery<BusinessPartner>(GetPath("BusinessPartners"));
+                }
+                return this._BusinessPartners;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<BusinessPartner> _BusinessPartners;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("DownPayments")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> DownPayments
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._DownPayments == null))
+                {
+                    this._DownPayments = this.Context.CreateQuery<Document>(GetPath("DownPayments"));
+                }
+                return this._DownPayments;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _DownPayments;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("PurchaseReturns")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> PurchaseReturns
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._PurchaseReturns == null))
+                {
+                    this._PurchaseReturns = this.Context.CreateQuery<Document>(GetPath("PurchaseReturns"));
+                }
+                return this._PurchaseReturns;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _PurchaseReturns;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("PurchaseOrders")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> PurchaseOrders
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._PurchaseOrders == null))
+                {
+                    this._PurchaseOrders = this.Context.CreateQuery<Document>(GetPath("PurchaseOrders"));
+                }
+                return this._PurchaseOrders;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _PurchaseOrders;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("ReturnRequest")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> ReturnRequest
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._ReturnRequest == null))
+                {
+                    this._ReturnRequest = this.Context.CreateQuery<Document>(GetPath("ReturnRequest"));
+                }
+                return this._ReturnRequest;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _ReturnRequest;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("Quotations")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> Quotations
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._Quotations == null))
+                {
+                    this._Quotations = this.Context.CreateQuery<Document>(GetPath("Quotations"));
+                }
+                return this._Quotations;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _Quotations;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("SelfInvoices")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> SelfInvoices
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._SelfInvoices == null))
+                {
+                    this._SelfInvoices = this.Context.CreateQuery<Document>(GetPath("SelfInvoices"));
+                }
+                return this._SelfInvoices;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _SelfInvoices;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("SelfCreditMemos")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> SelfCreditMemos
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._SelfCreditMemos == null))
+                {
+                    this._SelfCreditMemos = this.Context.CreateQuery<Document>(GetPath("SelfCreditMemos"));
+                }
+                return this._SelfCreditMemos;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _SelfCreditMemos;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("PurchaseQuotations")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> PurchaseQuotations
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._PurchaseQuotations == null))
+                {
+                    this._PurchaseQuotations = this.Context.CreateQuery<Document>(GetPath("PurchaseQuotations"));
+                }
+                return this._PurchaseQuotations;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _PurchaseQuotations;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("InventoryGenExits")]
+        public virtual Microsoft.OData.Client.DataServiceQuery<Document> InventoryGenExits
+        {
+            get
+            {
+                if (!this.IsComposable)
+                {
+                    throw new System.NotSupportedException("The previous function is not composable.");
+                }
+                if ((this._InventoryGenExits == null))
+                {
+                    this._InventoryGenExits = this.Context.CreateQuery<Document>(GetPath("InventoryGenExits"));
+                }
+                return this._InventoryGenExits;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _InventoryGenExits;
+        #endregion
+    }
+}
