@@ -10,6 +10,8 @@ public static partial class Resources
     /// </summary>
     public static string Load(string name, Assembly assembly) => name.Contains(Path.DirectorySeparatorChar) ? LoadResource(name, assembly) : LoadEmbeddedResource(name, assembly);
 
+    private static string LoadResource(string path, Assembly assembly) => File.ReadAllText(Path.Combine(Path.GetDirectoryName(assembly.Location) ?? string.Empty, path));
+
     private static string LoadEmbeddedResource(string resourceName, Assembly assembly)
     {
         // Matching is by suffix, so several resources can match; only the first is read, in

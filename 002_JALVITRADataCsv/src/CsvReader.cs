@@ -27,7 +27,7 @@ public class CsvReader: IDisposable, ICsvReader
     /// <summary>
     /// Data content settings.
     /// </summary>
-    public ICsvSettings Settings { get; init; }
+    public Interfaces.Csv.ICsvSettings Settings { get; init; }
 
     private int _lineCursor = 0;
 
@@ -43,7 +43,7 @@ public class CsvReader: IDisposable, ICsvReader
     /// <param name="settings">
     /// The <see cref="CsvSettings"/> to use when reading the file. If null, default settings are used.
     /// </param>
-    public CsvReader(StreamReader streamFile, ICsvSettings? settings = null)
+    public CsvReader(StreamReader streamFile, Interfaces.Csv.ICsvSettings? settings = null)
     {
         Settings = settings ?? new CsvSettings();
 
@@ -66,7 +66,7 @@ public class CsvReader: IDisposable, ICsvReader
     /// </summary>
     /// <param name="filePath">The path to the CSV file to be read.</param>
     /// <param name="settings">The CsvSettings to use when parsing the file. If null, default settings are applied.</param>
-    public CsvReader(string filePath, ICsvSettings? settings = null)
+    public CsvReader(string filePath, Interfaces.Csv.ICsvSettings? settings = null)
     {
         Settings = settings ?? new CsvSettings();
 

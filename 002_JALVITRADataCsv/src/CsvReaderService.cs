@@ -8,7 +8,7 @@ namespace JALVITRA.Data.Csv;
 public class CsvReaderService : ICsvReaderService
 {
     /// <inheritdoc />
-    public ICsvReader Load(string filePath, ICsvSettings? settings = null)
+    public ICsvReader Load(string filePath, Interfaces.Csv.ICsvSettings? settings = null)
     {
         // Settings that are not CsvSettings are replaced by defaults, since a failed cast gives
         // null.
@@ -16,7 +16,7 @@ public class CsvReaderService : ICsvReaderService
     }
 
     /// <inheritdoc />
-    public ICsvReader Load(StreamReader reader, ICsvSettings? settings = null)
+    public ICsvReader Load(StreamReader reader, Interfaces.Csv.ICsvSettings? settings = null)
     {
         return new CsvReader(reader, settings as CsvSettings);
     }

@@ -2,7 +2,7 @@ using System.Globalization;
 using JALVITRA.Interfaces.Csv;
 namespace JALVITRA.Data.Csv;
 
-internal record CsvSettings : ICsvSettings
+internal record CsvSettings : Interfaces.Csv.ICsvSettings
 {
     public CultureInfo CultureInfo { get; init; } = CultureInfo.InvariantCulture;
 

@@ -10,7 +10,7 @@ public static class ReadHelper
     /// Splits on newlines outside quotes only, so quoted fields can span lines. Quote and escape
     /// characters are left out of the result, so quoting is lost at this stage.
     /// </summary>
-    public static IEnumerable<string> GetLogicalLines(ICsvSettings settings, string content)
+    public static IEnumerable<string> GetLogicalLines(Interfaces.Csv.ICsvSettings settings, string content)
     {
         string ret = string.Empty;
         string? quote = settings.QuoteChar;
