@@ -26,12 +26,11 @@ namespace JALVITRA.Data.Json {
 
         public static T? From<T>(FileInfo file) {
             var json = File.ReadAllText(file.FullName);
-            return JsonConvert.DeserializeObject<T>(json);
+            return From<T>(json);
         }
 
         /// <summary>
-        /// Only this overload registers the TimeOfDay converter; the file overload deserializes
-        /// with default settings.
+        /// Registers the TimeOfDay converter; the file and stream overloads read through this one.
         /// </summary>
         public static T? From<T>(string json) {
 

@@ -17,8 +17,7 @@ namespace JALVITRA.Data.Json {
 
             // Build a list of flatten rows
             var rows = new List<Dictionary<string, string>>();
-            // Case-insensitive header, so "id" and "Id" share one column, but row dictionaries are
-            // case-sensitive and only the stored spelling matches on lookup.
+            // Case-insensitive header, so "id" and "Id" share one column; rows match keys the same way.
             var header = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
             // Elements that are not objects are skipped and produce no row.
@@ -52,7 +51,7 @@ namespace JALVITRA.Data.Json {
 
         // Flatten nested objects: e.g. "Pack.Id"
         private Dictionary<string, string> FlattenObject(JObject obj, string prefix = "") {
-            var dict = new Dictionary<string, string>();
+            var dict = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
             FlattenNode(obj, prefix, dict);
             return dict;
         }

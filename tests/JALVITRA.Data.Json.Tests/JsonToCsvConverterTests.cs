@@ -1,0 +1,21 @@
+using JALVITRA.Data.Json;
+
+namespace JALVITRA.Data.Json.Tests;
+
+public class JsonToCsvConverterTests
+{
+    [Fact]
+    public void Convert_FlattensNestedObjectsAndQuotesCells()
+    {
+        // String leaves are written as JSON text, so "a,b" arrives with its quotes and is escaped.
+        var json = "[{\"Id\":1,\"Pack\":{\"Id\":5},\"Tags\":[1,2],\"Note\":\"a,b\"},{\"Id\":2}]";
+        var expected = "Id,Note,Pack.Id,Tags\n1,\"\"\"a,b\"\"\",5,\"[1,2]\"\n2,,,\n";
+        Assert.Equal(expected, new JsonToCsvConverter().Convert(json).ReplaceLineEndings("\n"));
+    }
+
+    [Fact]
+    public void Convert_KeysDifferingInCaseShareOneColumnWithEveryValue()
+    {
+        Assert.Equal("id\n1\n2\n", new JsonToCsvConverter().Convert("[{\"id\":1},{\"Id\":2}]").ReplaceLineEndings("\n"));
+    }
+}
