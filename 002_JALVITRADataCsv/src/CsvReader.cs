@@ -134,14 +134,12 @@ public class CsvReader: IDisposable, ICsvReader
     public int GetHeaderIndex(string name) => Array.IndexOf(this.Indexes, name);
 
     /// <summary>
-    /// Prefixes the normalized line with its number and a delimiter, so the number becomes field
-    /// zero after splitting.
+    /// Prefixes the line with its number and a delimiter before normalizing it, so the number becomes
+    /// field zero after splitting and the quotes of the line's first and last fields stay theirs.
     /// </summary>
     private string NormalizeField(string line, int index)
     {
-        line = this.NormalizeField(line);
-
-        return $"{index}{Settings.Delimiter}{line.Trim()}";
+        return this.NormalizeField($"{index}{Settings.Delimiter}{line.Trim()}");
     }
 
     /// <summary>
@@ -188,12 +186,6 @@ public class CsvReader: IDisposable, ICsvReader
                 // Do escape
                 result.Append(escape);
                 i += escape.Length;
-
-                if (i < line.Length)
-                {
-                    result.Append(line[i]);
-                    i++;
-                }
             }
             else if (!string.IsNullOrEmpty(quote) && currentQuote == quote)
             {
@@ -438,10 +430,10 @@ public class CsvReader: IDisposable, ICsvReader
                       }
                      ))
         {
-            // Split happens after quoted delimiters were hidden, then each field gets its
-            // delimiter restored and is normalized again.
+            // Split happens after quoted delimiters were hidden, then each field is normalized
+            // again and gets its delimiter restored.
             string[] fields = line.Split(this.Settings.Delimiter)
-                                  .Select(x => this.NormalizeField(x.Replace(this.Settings.TempChar, this.Settings.Delimiter)))
+                                  .Select(x => this.NormalizeField(x).Replace(this.Settings.TempChar, this.Settings.Delimiter))
                                   .ToArray();
             int columns = fields.Length;
 
@@ -489,7 +481,7 @@ public class CsvReader: IDisposable, ICsvReader
                      ))
         {
             string[] fields = line.Split(this.Settings.Delimiter)
-                                  .Select(x => this.NormalizeField(x.Trim().Replace(this.Settings.TempChar, this.Settings.Delimiter)))
+                                  .Select(x => this.NormalizeField(x.Trim()).Replace(this.Settings.TempChar, this.Settings.Delimiter))
                                   .ToArray();
 
             yield return new CsvFields(this, fields);

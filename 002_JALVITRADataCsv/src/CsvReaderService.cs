@@ -10,14 +10,12 @@ public class CsvReaderService : ICsvReaderService
     /// <inheritdoc />
     public ICsvReader Load(string filePath, Interfaces.Csv.ICsvSettings? settings = null)
     {
-        // Settings that are not CsvSettings are replaced by defaults, since a failed cast gives
-        // null.
-        return new CsvReader(filePath, settings as CsvSettings);
+        return new CsvReader(filePath, settings);
     }
 
     /// <inheritdoc />
     public ICsvReader Load(StreamReader reader, Interfaces.Csv.ICsvSettings? settings = null)
     {
-        return new CsvReader(reader, settings as CsvSettings);
+        return new CsvReader(reader, settings);
     }
 }

@@ -8,7 +8,7 @@ public static class ReadHelper
 {
     /// <summary>
     /// Splits on newlines outside quotes only, so quoted fields can span lines. Quote and escape
-    /// characters are left out of the result, so quoting is lost at this stage.
+    /// characters are kept, so the reader can still tell quoted fields.
     /// </summary>
     public static IEnumerable<string> GetLogicalLines(Interfaces.Csv.ICsvSettings settings, string content)
     {
@@ -22,15 +22,14 @@ public static class ReadHelper
         {
             char c = content[i];
 
-            // All three lookups depend on the escape being set; with an empty escape they stay
-            // null and the Equals calls below would throw.
-            string? currentQuote = !string.IsNullOrEmpty(escape) ? content.SubStringMax(i, quote.Length) : null;
+            string? currentQuote = !string.IsNullOrEmpty(quote) ? content.SubStringMax(i, quote.Length) : null;
             string? currentEscape = !string.IsNullOrEmpty(escape) ? content.SubStringMax(i, escape.Length) : null;
             string? currentDelimiter = !string.IsNullOrEmpty(escape) ? content.SubStringMax(i, delimiter.Length) : null;
 
             if (!inQuote && quote is not null && currentQuote.Equals(quote))
             {
                 inQuote = true;
+                ret += quote;
                 i += quote.Length-1;
                 continue;
             }
@@ -39,16 +38,18 @@ public static class ReadHelper
             {
                 // Inside a quote the escape is checked before the quote, so a doubled quote does
                 // not end the quoted section.
-                if (escape is not null &&
+                if (!string.IsNullOrEmpty(escape) &&
                     currentEscape.Equals(escape))
                 {
                     // Saltar el próximo carácter (es escapado)
+                    ret += escape;
                     i += escape.Length-1;
                     continue;
                 }
                 if (quote is not null && currentQuote.Equals(quote))
                 {
                     inQuote = false;
+                    ret += quote;
                     i += quote.Length-1;
                     continue;
                 }
