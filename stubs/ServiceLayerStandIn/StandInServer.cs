@@ -73,7 +73,7 @@ public sealed class StandInServer : IAsyncDisposable
                 var body = text.Length > 0 ? JsonNode.Parse(text) : null;
                 var version = match.Groups[1].Value;
                 var root = $"{request.Scheme}://{request.Host}/b1s/{version}/";
-                lock (_lock) reply = Answer(request, version, root, match.Groups[2].Value, body);
+                lock (_lock) reply = Answer(request, version, root, match.Groups[2].Value.TrimStart('/'), body);
             }
             catch (Exception e) when (e is JsonException or FormatException or InvalidOperationException)
             {
@@ -110,7 +110,13 @@ public sealed class StandInServer : IAsyncDisposable
         if (!parts.Groups[2].Success)
         {
             if (method == "GET")
-                return Page(request, root + "$metadata#" + setName, set.Rows, setName);
+            {
+                // $filter=Name eq 'text' and Other eq 5: a name is read from the row, the rest are literals.
+                var conditions = Conditions(request);
+                JsonNode Value(string side, JsonObject row) => Regex.IsMatch(side, @"^[A-Za-z_]\w*$") ? row[side] : Literal(side);
+                var rows = set.Rows.Where(row => conditions.All(sides => Same(Value(sides[0], row), Value(sides[1], row))));
+                return Page(request, root + "$metadata#" + setName, rows, setName);
+            }
             if (method != "POST") return NotAllowed();
             if (body is not JsonObject added) return Error(400, "-1", "The body must be a JSON object.");
             var row = Clean(added);
@@ -180,10 +186,7 @@ public sealed class StandInServer : IAsyncDisposable
         var (owner, member) = (names[0], names[1]);
         var expands = Regex.Matches(request.Query["$expand"].ToString(), @"([^,(]+)(?:\(\$select=([^)]*)\))?")
             .Select(e => (Path: e.Groups[1].Value.Trim(), Fields: e.Groups[2].Success ? e.Groups[2].Value.Split(',') : null)).ToList();
-        var filter = request.Query["$filter"].ToString();
-        var conditions = filter.Length == 0 ? [] : Regex.Split(filter, " and ")
-            .Select(condition => Regex.Split(condition.Trim(), " eq ")).ToList();
-        if (conditions.Any(sides => sides.Length != 2)) return Error(400, "-1", "Only 'eq' conditions joined by 'and' are served.");
+        var conditions = Conditions(request);
 
         JsonNode Side(string side, JsonObject row, JsonObject item) =>
             side.StartsWith(member + "/") ? item[side[(member.Length + 1)..]]
@@ -197,7 +200,7 @@ public sealed class StandInServer : IAsyncDisposable
         foreach (var row in set.Rows)
         foreach (var item in (row[member[(owner.Length + 1)..]] as JsonArray ?? []).OfType<JsonObject>())
         {
-            if (!conditions.All(sides => Same(Side(sides[0].Trim(), row, item), Side(sides[1].Trim(), row, item)))) continue;
+            if (!conditions.All(sides => Same(Side(sides[0], row, item), Side(sides[1], row, item)))) continue;
             var result = new JsonObject();
             foreach (var (path, fields) in expands)
                 if (path == member) result[path] = Selected(item, fields);
@@ -236,6 +239,14 @@ public sealed class StandInServer : IAsyncDisposable
             answer["@odata.nextLink"] = link + "?" + string.Join("&", query);
         }
         return new Reply(200, answer, headers);
+    }
+
+    // The $filter's conditions, each the two sides of an 'eq'; they are joined by 'and'.
+    private static List<string[]> Conditions(HttpRequest request)
+    {
+        var filter = request.Query["$filter"].ToString();
+        var conditions = filter.Length == 0 ? [] : Regex.Split(filter, " and ").Select(condition => Regex.Split(condition.Trim(), " eq ").Select(side => side.Trim()).ToArray()).ToList();
+        return conditions.Any(sides => sides.Length != 2) ? throw new FormatException("Only 'eq' conditions joined by 'and' are served.") : conditions;
     }
 
     private static JsonObject Entity(string root, string setName, JsonObject row)
