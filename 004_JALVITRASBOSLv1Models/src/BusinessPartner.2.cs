@@ -8,8 +8,6 @@ namespace JALVITRA.SBO.SL.v1.Models
     /// <KeyProperties>
     /// CardCode
     /// </KeyProperties>
-    [Microsoft.OData.Client.Key("CardCode")]
-    [Microsoft.OData.Client.OriginalName("BusinessPartner")]
     public partial class BusinessPartner : Microsoft.OData.Client.BaseEntityType
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace JALVITRA.SBO.SL.v1.Models
 	/// There are no comments for DeductionTaxHierarchies in the schema.
 	/// </summary>
 	[OriginalName("DeductionTaxHierarchy")]
-	[Key("AbsEntry")]
+	[Microsoft.OData.Client.Key("AbsEntry")]
 	public partial class DeductionTaxHierarchy : BaseEntityType
 	{
 		/// <summary>

@@ -10,7 +10,7 @@ namespace JALVITRA.SBO.SL.v1.Models
 	/// There are no comments for DeductionTaxSubGroups in the schema.
 	/// </summary>
 	[OriginalName("DeductionTaxSubGroup")]
-	[Key("GroupCode")]
+	[Microsoft.OData.Client.Key("GroupCode")]
 	public partial class DeductionTaxSubGroup : BaseEntityType
 	{
 		/// <summary>

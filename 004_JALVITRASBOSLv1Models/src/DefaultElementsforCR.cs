@@ -8,7 +8,7 @@ namespace JALVITRA.SBO.SL.v1.Models
 	/// There are no comments for DefaultElementsforCRs in the schema.
 	/// </summary>
 	[OriginalName("DefaultElementsforCR")]
-	[Key("Code")]
+	[Microsoft.OData.Client.Key("Code")]
 	public partial class DefaultElementsforCR : BaseEntityType
 	{
 		/// <summary>

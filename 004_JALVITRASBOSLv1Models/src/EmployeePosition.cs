@@ -8,7 +8,7 @@ namespace JALVITRA.SBO.SL.v1.Models
     /// <summary>
     /// There are no comments for EmployeePosition in the schema.
     /// </summary>
-    [Key("PositionID")]
+    [Microsoft.OData.Client.Key("PositionID")]
     [OriginalName("EmployeePosition")]
     public class EmployeePosition : BaseEntityType
     {

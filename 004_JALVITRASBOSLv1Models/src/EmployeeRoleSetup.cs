@@ -8,7 +8,7 @@ namespace JALVITRA.SBO.SL.v1.Models
     /// <summary>
     /// There are no comments for EmployeeRoleSetup in the schema.
     /// </summary>
-    [Key("TypeID")]
+    [Microsoft.OData.Client.Key("TypeID")]
     [OriginalName("EmployeeRoleSetup")]
     public class EmployeeRoleSetup : BaseEntityType
     {

@@ -6,7 +6,7 @@ using Microsoft.OData.Client;
 
 namespace JALVITRA.SBO.SL.v1.Models
 {
-	[Key("DocumentEntry")]
+	[Microsoft.OData.Client.Key("DocumentEntry")]
 	[OriginalName("ISDInvoice")]
 	public class ISDInvoice : BaseEntityType
 	{

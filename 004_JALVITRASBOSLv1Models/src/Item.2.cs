@@ -174,6 +174,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Resource = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Resource _Resource;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("IndiaSacCode")]
@@ -188,6 +190,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._IndiaSacCode = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private IndiaSacCode _IndiaSacCode;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CESTCodeData")]
@@ -202,6 +206,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._CESTCodeData = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private CESTCodeData _CESTCodeData;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("IdentificationCode")]
@@ -216,6 +222,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._IdentificationCode = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private IdentificationCode _IdentificationCode;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ProductTrees")]

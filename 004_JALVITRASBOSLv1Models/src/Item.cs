@@ -22,6 +22,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<System.DateTimeOffset> _UpdateDate;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("UpdateTime")]
         public virtual System.Nullable<Microsoft.OData.Edm.TimeOfDay> UpdateTime
         {
@@ -34,6 +36,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _UpdateTime = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<Microsoft.OData.Edm.TimeOfDay> _UpdateTime;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("GSTRelevnt")]
         public virtual System.Nullable<BoYesNoEnum> GSTRelevnt
@@ -48,6 +52,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<BoYesNoEnum> _GSTRelevnt;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("SACEntry")]
         public virtual System.Nullable<int> SACEntry
         {
@@ -60,6 +66,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _SACEntry = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _SACEntry;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("GSTTaxCategory")]
         public virtual System.Nullable<GSTTaxCategoryEnum> GSTTaxCategory
@@ -74,6 +82,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<GSTTaxCategoryEnum> _GSTTaxCategory;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ServiceCategoryEntry")]
         public virtual System.Nullable<int> ServiceCategoryEntry
         {
@@ -86,6 +96,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _ServiceCategoryEntry = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _ServiceCategoryEntry;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CapitalGoodsOnHoldPercent")]
         public virtual System.Nullable<double> CapitalGoodsOnHoldPercent
@@ -100,6 +112,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<double> _CapitalGoodsOnHoldPercent;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CapitalGoodsOnHoldLimit")]
         public virtual System.Nullable<double> CapitalGoodsOnHoldLimit
         {
@@ -112,6 +126,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _CapitalGoodsOnHoldLimit = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<double> _CapitalGoodsOnHoldLimit;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AssessableValue")]
         public virtual System.Nullable<double> AssessableValue
@@ -126,6 +142,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<double> _AssessableValue;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AssVal4WTR")]
         public virtual System.Nullable<double> AssVal4WTR
         {
@@ -138,6 +156,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _AssVal4WTR = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<double> _AssVal4WTR;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("SOIExcisable")]
         public virtual System.Nullable<SOIExcisableTypeEnum> SOIExcisable
@@ -152,6 +172,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<SOIExcisableTypeEnum> _SOIExcisable;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("TNVED")]
         public virtual string TNVED
         {
@@ -164,6 +186,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _TNVED = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _TNVED;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ImportedItem")]
         public virtual System.Nullable<BoYesNoEnum> ImportedItem
@@ -178,6 +202,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<BoYesNoEnum> _ImportedItem;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("PricingUnit")]
         public virtual System.Nullable<int> PricingUnit
         {
@@ -190,6 +216,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _PricingUnit = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _PricingUnit;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CreateDate")]
         public virtual System.Nullable<System.DateTimeOffset> CreateDate
@@ -204,6 +232,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<System.DateTimeOffset> _CreateDate;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CreateTime")]
         public virtual System.Nullable<Microsoft.OData.Edm.TimeOfDay> CreateTime
         {
@@ -216,6 +246,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _CreateTime = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<Microsoft.OData.Edm.TimeOfDay> _CreateTime;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("NVECode")]
         public virtual string NVECode
@@ -230,6 +262,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _NVECode;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CtrSealQty")]
         public virtual System.Nullable<double> CtrSealQty
         {
@@ -242,6 +276,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _CtrSealQty = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<double> _CtrSealQty;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CESTCode")]
         public virtual System.Nullable<int> CESTCode
@@ -256,6 +292,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _CESTCode;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("LegalText")]
         public virtual string LegalText
         {
@@ -268,6 +306,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _LegalText = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _LegalText;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("DataVersion")]
         public virtual System.Nullable<int> DataVersion
@@ -282,6 +322,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _DataVersion;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CreateQRCodeFrom")]
         public virtual string CreateQRCodeFrom
         {
@@ -294,6 +336,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _CreateQRCodeFrom = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _CreateQRCodeFrom;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("TraceableItem")]
         public virtual System.Nullable<BoYesNoEnum> TraceableItem
@@ -308,6 +352,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<BoYesNoEnum> _TraceableItem;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CommodityClassification")]
         public virtual System.Nullable<int> CommodityClassification
         {
@@ -320,6 +366,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _CommodityClassification = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _CommodityClassification;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("WeightOfRecycledPlastic")]
         public virtual System.Nullable<double> WeightOfRecycledPlastic
@@ -334,6 +382,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<double> _WeightOfRecycledPlastic;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("PlasticPackageTaxCategory")]
         public virtual string PlasticPackageTaxCategory
         {
@@ -346,6 +396,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _PlasticPackageTaxCategory = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _PlasticPackageTaxCategory;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("PlasticPackageExemptionReasonForPurchase")]
         public virtual string PlasticPackageExemptionReasonForPurchase
@@ -360,6 +412,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _PlasticPackageExemptionReasonForPurchase;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("PlasticPackageExemptionReasonForProduction")]
         public virtual string PlasticPackageExemptionReasonForProduction
         {
@@ -372,6 +426,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _PlasticPackageExemptionReasonForProduction = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _PlasticPackageExemptionReasonForProduction;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("SAFTProductType")]
         public virtual System.Nullable<SAFTProductTypeEnum> SAFTProductType
@@ -386,6 +442,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<SAFTProductTypeEnum> _SAFTProductType;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("SAFTProductTypeEx")]
         public virtual string SAFTProductTypeEx
         {
@@ -399,6 +457,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _SAFTProductTypeEx;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("StandardItemIdentification")]
         public virtual System.Nullable<int> StandardItemIdentification
         {
@@ -411,6 +471,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _StandardItemIdentification = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _StandardItemIdentification;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ItemPrices")]
         public virtual System.Collections.ObjectModel.Collection<ItemPrice> ItemPrices
@@ -568,6 +630,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private ItemIntrastatExtension _ItemIntrastatExtension;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("BatchNumberDetails")]
         public virtual System.Collections.ObjectModel.Collection<BatchNumberDetail> BatchNumberDetails
         {
@@ -724,6 +788,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private ItemGroups _ItemGroups;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CustomsGroup")]
         public virtual CustomsGroup CustomsGroup
         {
@@ -736,6 +802,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _CustomsGroup = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private CustomsGroup _CustomsGroup;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("VatGroup")]
         public virtual VatGroup VatGroup
@@ -750,6 +818,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private VatGroup _VatGroup;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ChartOfAccount")]
         public virtual ChartOfAccount ChartOfAccount
         {
@@ -762,6 +832,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _ChartOfAccount = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private ChartOfAccount _ChartOfAccount;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("BusinessPartner")]
         public virtual BusinessPartner BusinessPartner
@@ -776,6 +848,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BusinessPartner _BusinessPartner;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CommissionGroup2")]
         public virtual CommissionGroup CommissionGroup2
         {
@@ -788,6 +862,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _CommissionGroup2 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private CommissionGroup _CommissionGroup2;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Manufacturer2")]
         public virtual Manufacturer Manufacturer2
@@ -802,6 +878,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Manufacturer _Manufacturer2;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ShippingType")]
         public virtual ShippingType ShippingType
         {
@@ -814,6 +892,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _ShippingType = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private ShippingType _ShippingType;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ContractTemplate")]
         public virtual ContractTemplate ContractTemplate
@@ -828,6 +908,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private ContractTemplate _ContractTemplate;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("SalesTaxCode")]
         public virtual SalesTaxCode SalesTaxCode
         {
@@ -840,6 +922,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _SalesTaxCode = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private SalesTaxCode _SalesTaxCode;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("InventoryCycles")]
         public virtual InventoryCycles InventoryCycles
@@ -854,6 +938,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private InventoryCycles _InventoryCycles;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ServiceGroup2")]
         public virtual ServiceGroup ServiceGroup2
         {
@@ -866,6 +952,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _ServiceGroup2 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private ServiceGroup _ServiceGroup2;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("NCMCodeSetup")]
         public virtual NCMCodeSetup NCMCodeSetup
@@ -880,6 +968,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private NCMCodeSetup _NCMCodeSetup;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("MaterialGroup2")]
         public virtual MaterialGroup MaterialGroup2
         {
@@ -892,6 +982,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _MaterialGroup2 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private MaterialGroup _MaterialGroup2;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("DNFCodeSetup")]
         public virtual DNFCodeSetup DNFCodeSetup
@@ -906,6 +998,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private DNFCodeSetup _DNFCodeSetup;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("BrazilFuelIndexer")]
         public virtual BrazilFuelIndexer BrazilFuelIndexer
         {
@@ -918,6 +1012,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _BrazilFuelIndexer = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BrazilFuelIndexer _BrazilFuelIndexer;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("BrazilStringIndexer")]
         public virtual BrazilStringIndexer BrazilStringIndexer
@@ -932,6 +1028,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BrazilStringIndexer _BrazilStringIndexer;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("BrazilNumericIndexer")]
         public virtual BrazilNumericIndexer BrazilNumericIndexer
         {
@@ -944,6 +1042,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _BrazilNumericIndexer = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BrazilNumericIndexer _BrazilNumericIndexer;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AssetClass2")]
         public virtual AssetClass AssetClass2
@@ -958,6 +1058,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private AssetClass _AssetClass2;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AssetGroup2")]
         public virtual AssetGroup AssetGroup2
         {
@@ -970,6 +1072,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _AssetGroup2 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private AssetGroup _AssetGroup2;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("EmployeeInfo")]
         public virtual EmployeeInfo EmployeeInfo
@@ -984,6 +1088,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private EmployeeInfo _EmployeeInfo;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("WarehouseLocation")]
         public virtual WarehouseLocation WarehouseLocation
         {
@@ -996,6 +1102,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _WarehouseLocation = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private WarehouseLocation _WarehouseLocation;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("UnitOfMeasurementGroup")]
         public virtual UnitOfMeasurementGroup UnitOfMeasurementGroup
@@ -1010,6 +1118,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private UnitOfMeasurementGroup _UnitOfMeasurementGroup;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("UnitOfMeasurement")]
         public virtual UnitOfMeasurement UnitOfMeasurement
         {
@@ -1022,6 +1132,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _UnitOfMeasurement = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private UnitOfMeasurement _UnitOfMeasurement;
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AssetDepreciationGroup")]
         public virtual AssetDepreciationGroup AssetDepreciationGroup
@@ -1036,6 +1148,8 @@ namespace JALVITRA.SBO.SL.v1.Models
             }
         }
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private AssetDepreciationGroup _AssetDepreciationGroup;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("IndiaHsn")]
         public virtual IndiaHsn IndiaHsn
         {
@@ -1048,5 +1162,7 @@ namespace JALVITRA.SBO.SL.v1.Models
                 _IndiaHsn = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private IndiaHsn _IndiaHsn;
     }
 }

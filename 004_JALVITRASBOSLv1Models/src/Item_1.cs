@@ -1,7 +1,5 @@
 namespace JALVITRA.SBO.SL.v1.Models
 {
-    using JALVITRA.SBO.SL.v1.Client_Extensions;
-    
     public partial class Item
     {
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
@@ -17,6 +15,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties29 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties29;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties30")]
@@ -31,6 +31,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties30 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties30;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties31")]
@@ -45,6 +47,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties31 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties31;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties32")]
@@ -59,6 +63,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties32 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties32;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties33")]
@@ -73,6 +79,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties33 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties33;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties34")]
@@ -87,6 +95,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties34 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties34;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties35")]
@@ -101,6 +111,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties35 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties35;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties36")]
@@ -115,6 +127,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties36 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties36;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties37")]
@@ -129,6 +143,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties37 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties37;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties38")]
@@ -143,6 +159,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties38 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties38;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties39")]
@@ -157,6 +175,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties39 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties39;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties40")]
@@ -171,6 +191,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties40 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties40;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties41")]
@@ -185,6 +207,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties41 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties41;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties42")]
@@ -199,6 +223,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties42 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties42;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties43")]
@@ -213,6 +239,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties43 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties43;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties44")]
@@ -227,6 +255,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties44 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties44;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties45")]
@@ -241,6 +271,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties45 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties45;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties46")]
@@ -255,6 +287,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties46 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties46;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties47")]
@@ -269,6 +303,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties47 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties47;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties48")]
@@ -283,6 +319,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties48 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties48;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties49")]
@@ -297,6 +335,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties49 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties49;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties50")]
@@ -311,6 +351,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties50 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties50;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties51")]
@@ -325,6 +367,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties51 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties51;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties52")]
@@ -339,6 +383,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties52 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties52;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties53")]
@@ -353,6 +399,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties53 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties53;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties54")]
@@ -367,6 +415,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties54 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties54;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties55")]
@@ -381,6 +431,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties55 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties55;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties56")]
@@ -395,6 +447,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties56 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties56;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties57")]
@@ -409,6 +463,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties57 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties57;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties58")]
@@ -423,6 +479,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties58 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties58;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties59")]
@@ -437,6 +495,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties59 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties59;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties60")]
@@ -451,6 +511,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties60 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties60;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties61")]
@@ -465,6 +527,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties61 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties61;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties62")]
@@ -479,6 +543,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties62 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties62;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties63")]
@@ -493,6 +559,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties63 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties63;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Properties64")]
@@ -507,6 +575,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Properties64 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Properties64;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AutoCreateSerialNumbersOnRelease")]
@@ -521,6 +591,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._AutoCreateSerialNumbersOnRelease = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _AutoCreateSerialNumbersOnRelease;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("DNFEntry")]
@@ -535,6 +607,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._DNFEntry = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _DNFEntry;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("GTSItemSpec")]
@@ -549,6 +623,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._GTSItemSpec = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _GTSItemSpec;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("GTSItemTaxCategory")]
@@ -563,6 +639,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._GTSItemTaxCategory = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _GTSItemTaxCategory;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("FuelID")]
@@ -577,6 +655,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._FuelID = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _FuelID;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("BeverageTableCode")]
@@ -591,6 +671,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._BeverageTableCode = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _BeverageTableCode;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("BeverageGroupCode")]
@@ -605,6 +687,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._BeverageGroupCode = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _BeverageGroupCode;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("BeverageCommercialBrandCode")]
@@ -619,6 +703,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._BeverageCommercialBrandCode = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _BeverageCommercialBrandCode;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Series")]
@@ -633,6 +719,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Series = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _Series;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ToleranceDays")]
@@ -647,6 +735,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._ToleranceDays = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _ToleranceDays;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("TypeOfAdvancedRules")]
@@ -661,6 +751,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._TypeOfAdvancedRules = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private TypeOfAdvancedRulesEnum? _TypeOfAdvancedRules;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("IssuePrimarilyBy")]
@@ -675,6 +767,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._IssuePrimarilyBy = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private IssuePrimarilyByEnum? _IssuePrimarilyBy;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("NoDiscounts")]
@@ -689,6 +783,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._NoDiscounts = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _NoDiscounts;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AssetClass")]
@@ -703,6 +799,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._AssetClass = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _AssetClass;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AssetGroup")]
@@ -717,6 +815,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._AssetGroup = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _AssetGroup;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("InventoryNumber")]
@@ -731,6 +831,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._InventoryNumber = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _InventoryNumber;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Technician")]
@@ -745,6 +847,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Technician = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _Technician;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Employee")]
@@ -759,6 +863,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Employee = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _Employee;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Location")]
@@ -773,6 +879,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Location = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _Location;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AssetStatus")]
@@ -787,6 +895,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._AssetStatus = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private AssetStatusEnum? _AssetStatus;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CapitalizationDate")]
@@ -801,6 +911,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._CapitalizationDate = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<System.DateTimeOffset> _CapitalizationDate;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("StatisticalAsset")]
@@ -815,6 +927,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._StatisticalAsset = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _StatisticalAsset;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Cession")]
@@ -829,6 +943,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Cession = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Cession;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("DeactivateAfterUsefulLife")]
@@ -843,6 +959,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._DeactivateAfterUsefulLife = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _DeactivateAfterUsefulLife;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ManageByQuantity")]
@@ -857,6 +975,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._ManageByQuantity = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _ManageByQuantity;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("UoMGroupEntry")]
@@ -871,6 +991,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._UoMGroupEntry = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _UoMGroupEntry;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("InventoryUoMEntry")]
@@ -885,6 +1007,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._InventoryUoMEntry = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _InventoryUoMEntry;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("DefaultSalesUoMEntry")]
@@ -899,6 +1023,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._DefaultSalesUoMEntry = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _DefaultSalesUoMEntry;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("DefaultPurchasingUoMEntry")]
@@ -913,6 +1039,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._DefaultPurchasingUoMEntry = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _DefaultPurchasingUoMEntry;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("DepreciationGroup")]
@@ -927,6 +1055,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._DepreciationGroup = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DepreciationGroup;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AssetSerialNumber")]
@@ -941,6 +1071,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._AssetSerialNumber = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _AssetSerialNumber;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("InventoryWeight")]
@@ -955,6 +1087,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._InventoryWeight = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<double> _InventoryWeight;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("InventoryWeightUnit")]
@@ -969,6 +1103,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._InventoryWeightUnit = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _InventoryWeightUnit;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("InventoryWeight1")]
@@ -983,6 +1119,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._InventoryWeight1 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<double> _InventoryWeight1;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("InventoryWeightUnit1")]
@@ -997,6 +1135,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._InventoryWeightUnit1 = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _InventoryWeightUnit1;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("DefaultCountingUnit")]
@@ -1011,6 +1151,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._DefaultCountingUnit = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _DefaultCountingUnit;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("CountingItemsPerUnit")]
@@ -1025,6 +1167,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._CountingItemsPerUnit = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<double> _CountingItemsPerUnit;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("DefaultCountingUoMEntry")]
@@ -1039,6 +1183,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._DefaultCountingUoMEntry = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _DefaultCountingUoMEntry;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Excisable")]
@@ -1053,6 +1199,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._Excisable = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _Excisable;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ChapterID")]
@@ -1067,6 +1215,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._ChapterID = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _ChapterID;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ScsCode")]
@@ -1081,6 +1231,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._ScsCode = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _ScsCode;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("SpProdType")]
@@ -1095,6 +1247,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._SpProdType = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private SpecialProductTypeEnum? _SpProdType;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("ProdStdCost")]
@@ -1109,6 +1263,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._ProdStdCost = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<double> _ProdStdCost;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("InCostRollup")]
@@ -1123,6 +1279,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._InCostRollup = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _InCostRollup;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("VirtualAssetItem")]
@@ -1137,6 +1295,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._VirtualAssetItem = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _VirtualAssetItem;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("EnforceAssetSerialNumbers")]
@@ -1151,6 +1311,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._EnforceAssetSerialNumbers = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private BoYesNoEnum? _EnforceAssetSerialNumbers;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("AttachmentEntry")]
@@ -1165,6 +1327,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._AttachmentEntry = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private System.Nullable<int> _AttachmentEntry;
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("LinkedResource")]
@@ -1179,5 +1343,7 @@ namespace JALVITRA.SBO.SL.v1.Models
                 this._LinkedResource = value;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _LinkedResource;
     }
 }

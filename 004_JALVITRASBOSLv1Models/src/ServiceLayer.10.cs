@@ -3,7 +3,6 @@ namespace JALVITRA.SBO.SL.v1.Models {
     /// <summary>
     /// There are no comments for JALVITRA.SBO.SL.v1.Models.ServiceLayer in the schema.
     /// </summary>
-    [global::Microsoft.OData.Client.OriginalNameAttribute("ServiceLayer")]
     public partial class ServiceLayer : global::Microsoft.OData.Client.DataServiceContext {
         /// <summary>
         /// There are no comments for ProjectManagementConfigurationService_AddSubprojectTypes in the schema.

@@ -21,6 +21,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._BEMReplicationPeriods;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<BEMReplicationPeriod> _BEMReplicationPeriods;
 
         /// <summary>
         /// There are no comments for EventNotifications in the schema.
@@ -38,6 +40,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._EventNotifications;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<EventNotification> _EventNotifications;
 
         /// <summary>
         /// There are no comments for EventSubscriptions in the schema.
@@ -55,6 +59,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._EventSubscriptions;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<EventSubscription> _EventSubscriptions;
 
         /// <summary>
         /// There are no comments for Genders in the schema.
@@ -72,6 +78,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._Genders;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Gender> _Genders;
 
         /// <summary>
         /// There are no comments for AccountCategory in the schema.
@@ -89,6 +97,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._AccountCategory;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<AccountCategory> _AccountCategory;
 
         /// <summary>
         /// There are no comments for BOEPortfolios in the schema.
@@ -106,6 +116,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._BOEPortfolios;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<BOEPortfolio> _BOEPortfolios;
 
         /// <summary>
         /// There are no comments for BankChargesAllocationCodes in the schema.
@@ -123,6 +135,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._BankChargesAllocationCodes;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<BankChargesAllocationCode> _BankChargesAllocationCodes;
 
         /// <summary>
         /// There are no comments for IncomingPayments in the schema.
@@ -140,6 +154,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._IncomingPayments;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Payment> _IncomingPayments;
 
         /// <summary>
         /// There are no comments for CashFlowLineItems in the schema.
@@ -157,6 +173,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._CashFlowLineItems;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<CashFlowLineItem> _CashFlowLineItems;
 
         /// <summary>
         /// There are no comments for CampaignResponseType in the schema.
@@ -174,6 +192,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._CampaignResponseType;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<CampaignResponseType> _CampaignResponseType;
 
         /// <summary>
         /// There are no comments for SpecificWTHAmounts in the schema.
@@ -191,6 +211,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._SpecificWTHAmountsService;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<SpecificWTHAmounts> _SpecificWTHAmountsService;
 
         /// <summary>
         /// There are no comments for SalesOpportunities in the schema.
@@ -208,6 +230,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._SalesOpportunities;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<SalesOpportunities> _SalesOpportunities;
 
         /// <summary>
         /// There are no comments for ExpenseTypes in the schema.
@@ -225,6 +249,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._ExpenseTypes;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<ExpenseTypeData> _ExpenseTypes;
 
         /// <summary>
         /// There are no comments for CustomsGroups in the schema.
@@ -242,6 +268,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._CustomsGroups;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<CustomsGroup> _CustomsGroups;
 
         /// <summary>
         /// There are no comments for GovPayCodes in the schema.
@@ -259,6 +287,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._GovPayCodes;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<GovPayCode> _GovPayCodes;
 
         /// <summary>
         /// There are no comments for TaxInvoiceReport in the schema.
@@ -276,6 +306,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._TaxInvoiceReport;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<TaxInvoiceReport> _TaxInvoiceReport;
 
         /// <summary>
         /// There are no comments for BusinessPlaces in the schema.
@@ -293,6 +325,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._BusinessPlaces;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<BusinessPlace> _BusinessPlaces;
 
         /// <summary>
         /// There are no comments for LocalEra in the schema.
@@ -310,6 +344,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._LocalEra;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<LocalEra> _LocalEra;
 
         /// <summary>
         /// There are no comments for Dimensions in the schema.
@@ -327,6 +363,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._Dimensions;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Dimension> _Dimensions;
 
         /// <summary>
         /// There are no comments for ValueMapping in the schema.
@@ -344,6 +382,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._ValueMapping;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<VM_B1ValuesData> _ValueMapping;
 
         /// <summary>
         /// There are no comments for MaterialGroups in the schema.
@@ -361,6 +401,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._MaterialGroups;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<MaterialGroup> _MaterialGroups;
 
         /// <summary>
         /// There are no comments for ValueMappingCommunication in the schema.
@@ -378,6 +420,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._ValueMappingCommunication;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<ValueMappingCommunicationData> _ValueMappingCommunication;
 
         /// <summary>
         /// There are no comments for TransportationDocument in the schema.
@@ -395,6 +439,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._TransportationDocument;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<TransportationDocumentData> _TransportationDocument;
 
         /// <summary>
         /// There are no comments for ISDInvoices in the schema.
@@ -412,6 +458,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._ISDInvoices;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<ISDInvoice> _ISDInvoices;
 
         /// <summary>
         /// There are no comments for CustomsDeclaration in the schema.
@@ -429,6 +477,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._CustomsDeclaration;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<CustomsDeclaration> _CustomsDeclaration;
 
         /// <summary>
         /// There are no comments for ISDCreditMemos in the schema.
@@ -446,6 +496,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._ISDCreditMemos;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<ISDCreditMemo> _ISDCreditMemos;
 
         /// <summary>
         /// There are no comments for ISDRecipientCreditMemos in the schema.
@@ -463,6 +515,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._ISDRecipientCreditMemos;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<ISDRecipientCreditMemo> _ISDRecipientCreditMemos;
 
         /// <summary>
         /// There are no comments for SelfInvoices in the schema.
@@ -480,6 +534,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._SelfInvoices;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _SelfInvoices;
 
         /// <summary>
         /// There are no comments for SelfCreditMemos in the schema.
@@ -497,6 +553,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._SelfCreditMemos;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Document> _SelfCreditMemos;
 
         /// <summary>
         /// There are no comments for SalesOpportunityInterestsSetup in the schema.
@@ -514,6 +572,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._SalesOpportunityInterestsSetup;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<SalesOpportunityInterestSetup> _SalesOpportunityInterestsSetup;
 
         /// <summary>
         /// There are no comments for ServiceGroups in the schema.
@@ -531,6 +591,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._ServiceGroups;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<ServiceGroup> _ServiceGroups;
 
         /// <summary>
         /// There are no comments for NFModels in the schema.
@@ -548,6 +610,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._NFModels;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<NFModel> _NFModels;
 
         /// <summary>
         /// There are no comments for DefaultElementsforCR in the schema.
@@ -565,6 +629,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._DefaultElementsforCR;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<DefaultElementsforCR> _DefaultElementsforCR;
 
         /// <summary>
         /// There are no comments for SingleUserConnections in the schema.
@@ -582,6 +648,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._SingleUserConnections;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<SingleUserConnection> _SingleUserConnections;
 
         /// <summary>
         /// There are no comments for SQLViews in the schema.
@@ -599,6 +667,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._SQLViews;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<SQLView> _SQLViews;
 
         /// <summary>
         /// There are no comments for NotaFiscalCFOP in the schema.
@@ -616,6 +686,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._NotaFiscalCFOP;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<NotaFiscalCFOP> _NotaFiscalCFOP;
 
         /// <summary>
         /// There are no comments for NotaFiscalCST in the schema.
@@ -633,6 +705,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._NotaFiscalCST;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<NotaFiscalCST> _NotaFiscalCST;
 
         /// <summary>
         /// There are no comments for NotaFiscalUsage in the schema.
@@ -650,6 +724,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._NotaFiscalUsage;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<NotaFiscalUsage> _NotaFiscalUsage;
 
         /// <summary>
         /// There are no comments for ClosingDateProcedure in the schema.
@@ -667,6 +743,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._ClosingDateProcedure;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<ClosingDateProcedure> _ClosingDateProcedure;
 
         /// <summary>
         /// There are no comments for NFTaxCategories in the schema.
@@ -684,6 +762,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._NFTaxCategories;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<NFTaxCategory> _NFTaxCategories;
 
         /// <summary>
         /// There are no comments for Counties in the schema.
@@ -701,6 +781,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._Counties;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<County> _Counties;
 
         /// <summary>
         /// There are no comments for TaxCodeDeterminationsTCD in the schema.
@@ -718,6 +800,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._TaxCodeDeterminationsTCD;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<TaxCodeDeterminationTCD> _TaxCodeDeterminationsTCD;
 
         /// <summary>
         /// There are no comments for LandedCosts in the schema.
@@ -735,6 +819,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._LandedCosts;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<LandedCost> _LandedCosts;
 
         /// <summary>
         /// There are no comments for BOEDocumentTypes in the schema.
@@ -752,6 +838,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._BOEDocumentTypes;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<BOEDocumentType> _BOEDocumentTypes;
 
         /// <summary>
         /// There are no comments for Contacts in the schema.
@@ -769,6 +857,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._Contacts;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Contact> _Contacts;
 
         /// <summary>
         /// There are no comments for BOEInstructions in the schema.
@@ -786,6 +876,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._BOEInstructions;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<BOEInstruction> _BOEInstructions;
 
         /// <summary>
         /// There are no comments for BPFiscalRegistryID in the schema.
@@ -803,6 +895,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._BPFiscalRegistryID;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<BPFiscalRegistryID> _BPFiscalRegistryID;
 
         /// <summary>
         /// There are no comments for SalesTaxInvoices in the schema.
@@ -820,6 +914,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._SalesTaxInvoices;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<SalesTaxInvoice> _SalesTaxInvoices;
 
         /// <summary>
         /// There are no comments for PurchaseTaxInvoices in the schema.
@@ -837,6 +933,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._PurchaseTaxInvoices;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<PurchaseTaxInvoice> _PurchaseTaxInvoices;
 
         /// <summary>
         /// There are no comments for ResourceProperties in the schema.
@@ -854,6 +952,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._ResourceProperties;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<ResourceProperty> _ResourceProperties;
 
         /// <summary>
         /// There are no comments for BankPages in the schema.
@@ -871,6 +971,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._BankPages;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<BankPage> _BankPages;
 
         /// <summary>
         /// There are no comments for ResourceGroups in the schema.
@@ -888,6 +990,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._ResourceGroups;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<ResourceGroup> _ResourceGroups;
 
         /// <summary>
         /// There are no comments for Banks in the schema.
@@ -905,6 +1009,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._Banks;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Bank> _Banks;
 
         /// <summary>
         /// There are no comments for BusinessPartnerProperties in the schema.
@@ -922,6 +1028,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._BusinessPartnerProperties;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<BusinessPartnerProperty> _BusinessPartnerProperties;
 
         /// <summary>
         /// There are no comments for StockTakings in the schema.
@@ -939,6 +1047,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._StockTakings;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<StockTaking> _StockTakings;
 
         /// <summary>
         /// There are no comments for RecurringPostings in the schema.
@@ -956,6 +1066,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._RecurringPostings;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<RecurringPostings> _RecurringPostings;
 
         /// <summary>
         /// There are no comments for Currencies in the schema.
@@ -973,6 +1085,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._Currencies;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Currency> _Currencies;
 
         /// <summary>
         /// There are no comments for Items in the schema.
@@ -990,6 +1104,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._Items;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<Item> _Items;
 
         /// <summary>
         /// There are no comments for TaxCodeDeterminations in the schema.
@@ -1007,6 +1123,8 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._TaxCodeDeterminations;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<TaxCodeDetermination> _TaxCodeDeterminations;
 
         /// <summary>
         /// There are no comments for FormPreferences in the schema.
@@ -1024,5 +1142,7 @@ namespace JALVITRA.SBO.SL.v1.Models {
                 return this._FormPreferences;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private Microsoft.OData.Client.DataServiceQuery<ColumnPreferences> _FormPreferences;
     }
 }

@@ -2,7 +2,6 @@ namespace JALVITRA.SBO.SL.v1.Models {
     /// <summary>
     /// There are no comments for ServiceLayer in the schema.
     /// </summary>
-    [global::Microsoft.OData.Client.OriginalNameAttribute("ServiceLayer")]
     public partial class ServiceLayer : global::Microsoft.OData.Client.DataServiceContext {
         // Actions for QuotationsServices
         #region Actions for QuotationsServices

@@ -19,6 +19,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._DeductionTaxHierarchies;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<DeductionTaxHierarchy> _DeductionTaxHierarchies;
         /// <summary>
         /// There are no comments for TaxWebSites in the schema.
         /// </summary>
@@ -35,6 +37,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._TaxWebSites;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<TaxWebSite> _TaxWebSites;
         /// <summary>
         /// There are no comments for ApprovalStages in the schema.
         /// </summary>
@@ -51,6 +55,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._ApprovalStages;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<ApprovalStage> _ApprovalStages;
         /// <summary>
         /// There are no comments for DeductionTaxGroups in the schema.
         /// </summary>
@@ -67,6 +73,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._DeductionTaxGroups;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<DeductionTaxGroup> _DeductionTaxGroups;
         /// <summary>
         /// There are no comments for Branches in the schema.
         /// </summary>
@@ -83,6 +91,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._Branches;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<Branch> _Branches;
         /// <summary>
         /// There are no comments for VendorPayments in the schema.
         /// </summary>
@@ -99,6 +109,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._VendorPayments;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<Payment> _VendorPayments;
         /// <summary>
         /// There are no comments for MaterialRevaluation in the schema.
         /// </summary>
@@ -115,6 +127,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._MaterialRevaluation;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<MaterialRevaluation> _MaterialRevaluation;
         /// <summary>
         /// There are no comments for Departments in the schema.
         /// </summary>
@@ -131,6 +145,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._Departments;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<Department> _Departments;
         /// <summary>
         /// There are no comments for WebClientLaunchpads in the schema.
         /// </summary>
@@ -147,6 +163,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._WebClientLaunchpads;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<WebClientLaunchpad> _WebClientLaunchpads;
         /// <summary>
         /// There are no comments for Cockpits in the schema.
         /// </summary>
@@ -163,6 +181,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._Cockpits;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<Cockpit> _Cockpits;
         /// <summary>
         /// There are no comments for ProductionOrders in the schema.
         /// </summary>
@@ -179,6 +199,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._ProductionOrders;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<ProductionOrder> _ProductionOrders;
         /// <summary>
         /// There are no comments for ElectronicDocuments in the schema.
         /// </summary>
@@ -195,6 +217,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._ElectronicDocuments;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<EDFProtocol> _ElectronicDocuments;
         /// <summary>
         /// There are no comments for Users in the schema.
         /// </summary>
@@ -211,6 +235,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._Users;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<User> _Users;
         /// <summary>
         /// There are no comments for WithholdingTaxCodes in the schema.
         /// </summary>
@@ -227,6 +253,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._WithholdingTaxCodes;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<WithholdingTaxCode> _WithholdingTaxCodes;
         /// <summary>
         /// There are no comments for PaymentDrafts in the schema.
         /// </summary>
@@ -243,6 +271,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._PaymentDrafts;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<Payment> _PaymentDrafts;
         /// <summary>
         /// There are no comments for AssetClasses in the schema.
         /// </summary>
@@ -259,6 +289,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._AssetClasses;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<AssetClass> _AssetClasses;
         /// <summary>
         /// There are no comments for ApprovalTemplates in the schema.
         /// </summary>
@@ -275,6 +307,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._ApprovalTemplates;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<ApprovalTemplate> _ApprovalTemplates;
         /// <summary>
         /// There are no comments for AdditionalExpenses in the schema.
         /// </summary>
@@ -291,6 +325,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._AdditionalExpenses;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<AdditionalExpense> _AdditionalExpenses;
         /// <summary>
         /// There are no comments for OccurrenceCodes in the schema.
         /// </summary>
@@ -307,6 +343,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._OccurrenceCodes;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<OccurenceCode> _OccurrenceCodes;
         /// <summary>
         /// There are no comments for InventoryTransferRequests in the schema.
         /// </summary>
@@ -323,6 +361,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._InventoryTransferRequests;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<StockTransfer> _InventoryTransferRequests;
         /// <summary>
         /// There are no comments for BlanketAgreements in the schema.
         /// </summary>
@@ -339,6 +379,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._BlanketAgreements;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<BlanketAgreement> _BlanketAgreements;
         /// <summary>
         /// There are no comments for HouseBankAccounts in the schema.
         /// </summary>
@@ -355,6 +397,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._HouseBankAccounts;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<HouseBankAccount> _HouseBankAccounts;
         /// <summary>
         /// There are no comments for IndiaHsn in the schema.
         /// </summary>
@@ -371,6 +415,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._IndiaHsn;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<IndiaHsn> _IndiaHsn;
         /// <summary>
         /// There are no comments for SalesTaxAuthorities in the schema.
         /// </summary>
@@ -387,6 +433,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._SalesTaxAuthorities;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<SalesTaxAuthority> _SalesTaxAuthorities;
         /// <summary>
         /// There are no comments for AssetRevaluations in the schema.
         /// </summary>
@@ -403,6 +451,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._AssetRevaluations;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<AssetRevaluation> _AssetRevaluations;
         /// <summary>
         /// There are no comments for SalesTaxAuthoritiesTypes in the schema.
         /// </summary>
@@ -419,6 +469,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._SalesTaxAuthoritiesTypes;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<SalesTaxAuthoritiesType> _SalesTaxAuthoritiesTypes;
         /// <summary>
         /// There are no comments for KPIs in the schema.
         /// </summary>
@@ -435,6 +487,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._KPIs;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<KPI> _KPIs;
         /// <summary>
         /// There are no comments for ISDRecipientInvoices in the schema.
         /// </summary>
@@ -451,6 +505,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._ISDRecipientInvoices;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<ISDRecipientInvoice> _ISDRecipientInvoices;
         /// <summary>
         /// There are no comments for SalesTaxCodes in the schema.
         /// </summary>
@@ -467,6 +523,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._SalesTaxCodes;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<SalesTaxCode> _SalesTaxCodes;
         /// <summary>
         /// There are no comments for LandedCostsCodes in the schema.
         /// </summary>
@@ -483,6 +541,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._LandedCostsCodes;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<LandedCostsCode> _LandedCostsCodes;
         /// <summary>
         /// There are no comments for Manufacturers in the schema.
         /// </summary>
@@ -499,6 +559,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._Manufacturers;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<Manufacturer> _Manufacturers;
         /// <summary>
         /// There are no comments for CreditNotes in the schema.
         /// </summary>
@@ -515,6 +577,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._CreditNotes;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<Document> _CreditNotes;
         /// <summary>
         /// There are no comments for PaymentTermsTypes in the schema.
         /// </summary>
@@ -531,6 +595,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._PaymentTermsTypes;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<PaymentTermsType> _PaymentTermsTypes;
         /// <summary>
         /// There are no comments for Invoices in the schema.
         /// </summary>
@@ -547,6 +613,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._Invoices;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<Document> _Invoices;
         /// <summary>
         /// There are no comments for ExportDeterminations in the schema.
         /// </summary>
@@ -563,6 +631,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._ExportDeterminations;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<ExportDetermination> _ExportDeterminations;
         /// <summary>
         /// There are no comments for InventoryOpeningBalanceDrafts in the schema.
         /// </summary>
@@ -579,6 +649,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._InventoryOpeningBalanceDrafts;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<InventoryOpeningBalanceDraft> _InventoryOpeningBalanceDrafts;
         /// <summary>
         /// There are no comments for States in the schema.
         /// </summary>
@@ -595,6 +667,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._States;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<State> _States;
         /// <summary>
         /// There are no comments for Campaigns in the schema.
         /// </summary>
@@ -611,6 +685,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._Campaigns;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<Campaign> _Campaigns;
         /// <summary>
         /// There are no comments for LengthMeasures in the schema.
         /// </summary>
@@ -627,6 +703,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._LengthMeasures;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<LengthMeasure> _LengthMeasures;
         /// <summary>
         /// There are no comments for IndiaSacCode in the schema.
         /// </summary>
@@ -643,6 +721,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._IndiaSacCode;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<IndiaSacCode> _IndiaSacCode;
         /// <summary>
         /// There are no comments for GoodsReturnRequest in the schema.
         /// </summary>
@@ -659,6 +739,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._GoodsReturnRequest;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<Document> _GoodsReturnRequest;
         /// <summary>
         /// There are no comments for PurchaseRequests in the schema.
         /// </summary>
@@ -675,6 +757,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._PurchaseRequests;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<Document> _PurchaseRequests;
         /// <summary>
         /// There are no comments for FactoringIndicators in the schema.
         /// </summary>
@@ -691,6 +775,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._FactoringIndicators;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<FactoringIndicator> _FactoringIndicators;
         /// <summary>
         /// There are no comments for ServiceCallOrigins in the schema.
         /// </summary>
@@ -707,6 +793,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._ServiceCallOrigins;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<ServiceCallOrigin> _ServiceCallOrigins;
         /// <summary>
         /// There are no comments for DepreciationTypePools in the schema.
         /// </summary>
@@ -723,6 +811,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._DepreciationTypePools;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<DepreciationTypePool> _DepreciationTypePools;
         /// <summary>
         /// There are no comments for DNFCodeSetup in the schema.
         /// </summary>
@@ -739,6 +829,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._DNFCodeSetup;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<DNFCodeSetup> _DNFCodeSetup;
         /// <summary>
         /// There are no comments for AccountSegmentations in the schema.
         /// </summary>
@@ -755,6 +847,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._AccountSegmentations;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<AccountSegmentation> _AccountSegmentations;
         /// <summary>
         /// There are no comments for Forms1099 in the schema.
         /// </summary>
@@ -771,6 +865,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._Forms1099;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<Forms1099> _Forms1099;
         /// <summary>
         /// There are no comments for InventoryCycles in the schema.
         /// </summary>
@@ -787,6 +883,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._InventoryCycles;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<InventoryCycles> _InventoryCycles;
         /// <summary>
         /// There are no comments for WizardPaymentMethods in the schema.
         /// </summary>
@@ -803,6 +901,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._WizardPaymentMethods;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<WizardPaymentMethod> _WizardPaymentMethods;
         /// <summary>
         /// There are no comments for InventoryGenEntries in the schema.
         /// </summary>
@@ -819,6 +919,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._InventoryGenEntries;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<Document> _InventoryGenEntries;
         /// <summary>
         /// There are no comments for DepreciationTypes in the schema.
         /// </summary>
@@ -835,6 +937,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._DepreciationTypes;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<DepreciationType> _DepreciationTypes;
         /// <summary>
         /// There are no comments for FAAccountDeterminations in the schema.
         /// </summary>
@@ -851,6 +955,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._FAAccountDeterminations;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<FAAccountDetermination> _FAAccountDeterminations;
         /// <summary>
         /// There are no comments for UserTablesMD in the schema.
         /// </summary>
@@ -867,6 +973,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._UserTablesMD;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<UserTablesMD> _UserTablesMD;
         /// <summary>
         /// There are no comments for DepreciationAreas in the schema.
         /// </summary>
@@ -883,6 +991,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._DepreciationAreas;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<DepreciationArea> _DepreciationAreas;
         /// <summary>
         /// There are no comments for IntrastatConfiguration in the schema.
         /// </summary>
@@ -899,6 +1009,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._IntrastatConfiguration;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<IntrastatConfiguration> _IntrastatConfiguration;
         /// <summary>
         /// There are no comments for ItemProperties in the schema.
         /// </summary>
@@ -915,6 +1027,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._ItemProperties;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<ItemProperty> _ItemProperties;
         /// <summary>
         /// There are no comments for AssetGroups in the schema.
         /// </summary>
@@ -931,6 +1045,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._AssetGroups;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<AssetGroup> _AssetGroups;
         /// <summary>
         /// There are no comments for ExceptionalEvents in the schema.
         /// </summary>
@@ -947,6 +1063,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._ExceptionalEvents;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<ExceptionalEvent> _ExceptionalEvents;
         /// <summary>
         /// There are no comments for WebClientNotifications in the schema.
         /// </summary>
@@ -963,6 +1081,8 @@ namespace JALVITRA.SBO.SL.v1.Models
                 return this._WebClientNotifications;
             }
         }
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private global::Microsoft.OData.Client.DataServiceQuery<WebClientNotification> _WebClientNotifications;
         #endregion
     }
 }

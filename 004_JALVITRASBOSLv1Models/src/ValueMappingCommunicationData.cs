@@ -10,7 +10,7 @@ namespace JALVITRA.SBO.SL.v1.Models
     /// <summary>
     /// There are no comments for ValueMappingCommunicationData in the schema.
     /// </summary>
-    [KeyAttribute(new string[] {
+    [Microsoft.OData.Client.KeyAttribute(new string[] {
             "AbsEntry"})]
     [OriginalNameAttribute("ValueMappingCommunicationData")]
     public partial class ValueMappingCommunicationData : BaseEntityType

@@ -12,7 +12,7 @@ namespace JALVITRA.SBO.SL.v1.Models
     /// Guid
     /// </KeyProperties>
     [OriginalNameAttribute("WebClientRecentActivity")]
-    [KeyAttribute("Guid")]
+    [Microsoft.OData.Client.KeyAttribute("Guid")]
     public partial class WebClientRecentActivity : BaseEntityType
     {
         /// <summary>

@@ -13,7 +13,7 @@ namespace JALVITRA.SBO.SL.v1.Models
     /// Guid
     /// </KeyProperties>
     [OriginalNameAttribute("WebClientVariant")]
-    [KeyAttribute("Guid")]
+    [Microsoft.OData.Client.KeyAttribute("Guid")]
     public partial class WebClientVariant : BaseEntityType
     {
         /// <summary>

@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using Microsoft.OData.Client;
 using Microsoft.OData.Edm;
-using TargetPath = Microsoft.OData.Client.TargetPathAttribute;
 
 namespace JALVITRA.SBO.SL.Design
 {

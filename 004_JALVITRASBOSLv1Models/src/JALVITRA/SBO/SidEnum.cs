@@ -1,0 +1,5 @@
+namespace JALVITRA.SBO;
+
+public enum SidEnum
+{
+}
