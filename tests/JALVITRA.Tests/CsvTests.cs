@@ -116,6 +116,16 @@ public class CsvTests
         Assert.Equal(Version.Parse(expected), row.GetValue<Version>("COL02"));
     }
 
+    [Theory]
+    [InlineData("31/12/2025", "dd/MM/yyyy")]
+    [InlineData("2025-12-31", null)]
+    public void GetValueDateTime_UsesMaskOrCulture(string value, string? mask)
+    {
+        CsvFields row = ((CsvReader)Load($"x,{value}\n")).GetRows().Single();
+
+        Assert.Equal(new DateTime(2025, 12, 31), row.GetValue<DateTime>("COL02", mask));
+    }
+
     [Fact]
     public void GetValue_UnsupportedType_ThrowsFormatException()
     {
