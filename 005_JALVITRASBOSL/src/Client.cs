@@ -5,7 +5,7 @@ using System.Text.Json.Nodes;
 using B1SLayer;
 using JALVITRA.Data.Json;
 using JALVITRA.Interfaces.Connections;
-using JALVITRA.SBO.SL.v2.Metadata;
+using JALVITRA.SBO.SL.v1.Models;
 using Microsoft.Extensions.Logging;
 
 namespace JALVITRA.SBO.SL;

@@ -1,5 +1,5 @@
 using System.Text.Json.Nodes;
-using JALVITRA.SBO.SL.v2.Metadata;
+using JALVITRA.SBO.SL.v1.Models;
 
 namespace JALVITRA.SBO.SL;
 

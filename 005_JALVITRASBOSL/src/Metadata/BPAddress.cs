@@ -11,4 +11,4 @@ namespace JALVITRA.SBO.SL.Metadata;
 [SuppressMessage("ReSharper", "UnusedAutoPropertyAccessor.Global")]
 [SuppressMessage("ReSharper", "IdentifierTypo")]
 [SuppressMessage("ReSharper", "InconsistentNaming")]
-internal class BPAddress() : v2.Metadata.BPAddress;
+internal class BPAddress() : v1.Models.BPAddress;

@@ -1,5 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
-using JALVITRA.SBO.SL.v2.Metadata;
+using JALVITRA.SBO.SL.v1.Models;
 
 namespace JALVITRA.SBO.SL.Metadata;
 
@@ -12,4 +12,4 @@ namespace JALVITRA.SBO.SL.Metadata;
 [SuppressMessage("ReSharper", "UnusedAutoPropertyAccessor.Global")]
 [SuppressMessage("ReSharper", "IdentifierTypo")]
 [SuppressMessage("ReSharper", "InconsistentNaming")]
-internal class BusinessPartner() : v2.Metadata.BusinessPartner;
+internal class BusinessPartner() : v1.Models.BusinessPartner;

@@ -11,4 +11,4 @@ namespace JALVITRA.SBO.SL.Metadata;
 [SuppressMessage("ReSharper", "UnusedAutoPropertyAccessor.Global")]
 [SuppressMessage("ReSharper", "IdentifierTypo")]
 [SuppressMessage("ReSharper", "InconsistentNaming")]
-internal class Document() : v2.Metadata.Document;
+internal class Document() : v1.Models.Document;

@@ -1,7 +1,7 @@
 using System.Diagnostics;
 using System.Text.Json.Nodes;
 using JALVITRA.SBO.SL.Metadata;
-using JALVITRA.SBO.SL.v2.Metadata;
+using JALVITRA.SBO.SL.v1.Models;
 using BusinessPartner = JALVITRA.SBO.SL.Metadata.BusinessPartner;
 
 namespace JALVITRA.SBO.SL.Services;
@@ -62,7 +62,7 @@ public sealed class BusinessPartnerService(IClient client)
         // found.
         if (!_contactEmployeesIndex.TryGetValue(internalCode, out var cardCode)) throw new InvalidDataException($"Contact Employee: Internal code '{internalCode}' not found");
 
-        var bp = await SlClient.Get<BusinessPartner>(BoObjectTypes.oBusinessPartners, cardCode);
+        var bp = await SlClient.Get<BusinessPartner>(BoObjectTypes.OBusinessPartners, cardCode);
         if (bp is null) throw new InvalidDataException($"Contact Employee: Card code '{cardCode}' not found");
         Debug.WriteLine(bp);
 
@@ -74,7 +74,7 @@ public sealed class BusinessPartnerService(IClient client)
         // Only these four fields are sent for each remaining contact; with replace-on-patch, this
         // list becomes the partner's whole contact set.
         var res = new { ContactEmployees = bp.ContactEmployees.Select(x => new { x.InternalCode, x.CardCode, x.FirstName, x.LastName }).ToList() };
-        await SlClient.Patch(BoObjectTypes.oBusinessPartners, res, cardCode);
+        await SlClient.Patch(BoObjectTypes.OBusinessPartners, res, cardCode);
         return true;
     }
 }
