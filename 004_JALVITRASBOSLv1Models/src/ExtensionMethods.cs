@@ -248,6 +248,20 @@ namespace JALVITRA.SBO.SL.v1.Models
             return new global::JALVITRA.SBO.SL.v1.Models.DocumentSingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, keys)));
         }
         
+        public static global::JALVITRA.SBO.SL.v1.Models.ItemSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::JALVITRA.SBO.SL.v1.Models.Item> _source, System.Collections.Generic.IDictionary<string, object> _keys)
+        {
+            return new global::JALVITRA.SBO.SL.v1.Models.ItemSingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));
+        }
+        
+        public static global::JALVITRA.SBO.SL.v1.Models.ItemSingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::JALVITRA.SBO.SL.v1.Models.Item> _source, string itemCode)
+        {
+            System.Collections.Generic.IDictionary<string, object> keys = new System.Collections.Generic.Dictionary<string, object>
+            {
+                { "ItemCode", itemCode }
+            };
+            return new global::JALVITRA.SBO.SL.v1.Models.ItemSingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, keys)));
+        }
+        
         public static global::JALVITRA.SBO.SL.v1.Models.DeductionTaxHierarchySingle ByKey(this global::Microsoft.OData.Client.DataServiceQuery<global::JALVITRA.SBO.SL.v1.Models.DeductionTaxHierarchy> _source, System.Collections.Generic.IDictionary<string, object> _keys)
         {
             return new global::JALVITRA.SBO.SL.v1.Models.DeductionTaxHierarchySingle(_source.Context, _source.GetKeyPath(global::Microsoft.OData.Client.Serializer.GetKeyString(_source.Context, _keys)));

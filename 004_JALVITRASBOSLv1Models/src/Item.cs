@@ -9,6 +9,22 @@ namespace JALVITRA.SBO.SL.v1.Models
     public partial class Item : Microsoft.OData.Client.BaseEntityType
     {
         [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        [Microsoft.OData.Client.OriginalNameAttribute("ItemCode")]
+        [System.ComponentModel.DataAnnotations.RequiredAttribute(ErrorMessage="ItemCode is required.")]
+        public virtual string ItemCode
+        {
+            get
+            {
+                return _ItemCode;
+            }
+            set
+            {
+                _ItemCode = value;
+            }
+        }
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
+        private string _ItemCode;
+        [System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("UpdateDate")]
         public virtual System.Nullable<System.DateTimeOffset> UpdateDate
         {

@@ -113,14 +113,6 @@ namespace JALVITRA.SBO.SL.v1.Models
     }
 
     /// <summary>
-    /// There are no comments for B1Session in the schema.
-    /// </summary>
-    [Microsoft.OData.Client.OriginalNameAttribute("B1Session")]
-    public partial class B1Session : Microsoft.OData.Client.BaseEntityType
-    {
-    }
-
-    /// <summary>
     /// There are no comments for Bank in the schema.
     /// </summary>
     [Microsoft.OData.Client.OriginalNameAttribute("Bank")]

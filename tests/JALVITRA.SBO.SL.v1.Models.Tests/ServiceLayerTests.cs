@@ -1,0 +1,50 @@
+using Microsoft.OData.Client;
+using ServiceLayerStandIn;
+
+namespace JALVITRA.SBO.SL.v1.Models.Tests;
+
+public class ServiceLayerTests
+{
+    // The stand-in's own sample data, copied beside the tests by its project reference.
+    private static Task<StandInServer> StartAsync() =>
+        StandInServer.StartAsync(new StandInSettings(0, Path.Combine(AppContext.BaseDirectory, "sample-data.json")));
+
+    [Fact]
+    public async Task LogsInReadsAndChangesAnOrder()
+    {
+        await using var server = await StartAsync();
+        var ctx = new ServiceLayer(new Uri(server.BaseAddress, "b1s/v1/"));
+
+        var session = ctx.Login("SBODEMO", "manager", "1234", "en-us").GetValue();
+        Assert.False(string.IsNullOrEmpty(session.SessionId));
+
+        var orders = ctx.Orders.Execute().ToList();
+        Assert.Equal(new[] { 1, 2, 3 }, orders.Select(o => o.DocEntry));
+        Assert.Equal(2, orders[0].DocumentLines.Count);
+        Assert.Equal("A00002", orders[0].DocumentLines[1].ItemCode);
+
+        Assert.Equal("C30000", ctx.Orders.ByKey(2).GetValue().CardCode);
+        Assert.Equal("A00003", ctx.Items.ByKey("A00003").GetValue().ItemCode);
+
+        var order = ctx.Orders.ByKey(3).GetValue();
+        order.Comments = "Changed";
+        ctx.UpdateObject(order);
+        ctx.SaveChanges();
+
+        var reader = new ServiceLayer(new Uri(server.BaseAddress, "b1s/v1/"));
+        reader.Login("SBODEMO", "manager", "1234", "en-us").GetValue();
+        Assert.Equal("Changed", reader.Orders.ByKey(3).GetValue().Comments);
+    }
+
+    [Fact]
+    public async Task WrongPasswordFailsWithTheServersMessage()
+    {
+        await using var server = await StartAsync();
+        var ctx = new ServiceLayer(new Uri(server.BaseAddress, "b1s/v1/"));
+
+        var error = Assert.Throws<DataServiceQueryException>(() => ctx.Login("SBODEMO", "manager", "wrong", "en-us").GetValue());
+
+        Assert.Equal(401, error.Response.StatusCode);
+        Assert.Contains("Fail to get DB Credentials from SLD", error.InnerException.Message);
+    }
+}
