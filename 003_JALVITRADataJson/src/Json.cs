@@ -19,7 +19,8 @@ namespace JALVITRA.Data.Json {
             return JsonConvert.SerializeObject(@object,
                 indented ? Formatting.Indented : Formatting.None,
                 new JsonSerializerSettings {
-                    NullValueHandling = ignoreNull ? NullValueHandling.Ignore : NullValueHandling.Include
+                    NullValueHandling = ignoreNull ? NullValueHandling.Ignore : NullValueHandling.Include,
+                    Converters = { new EdmTimeOfDayConverter() }
                 }
             );
         }

@@ -23,6 +23,8 @@ public class JsonTests
     public void To_WritesObjectAsJson()
     {
         Assert.Equal("{\"Name\":\"Ann\",\"Count\":2}", Json.To(new { Name = "Ann", Count = 2, At = (string?)null }, ignoreNull: true));
+        var visit = new Visit { Name = "Ann", Count = 2, At = new TimeOfDay(8, 5, 9, 0) };
+        Assert.Equal(visit.At, Json.From<Visit>(Json.To(visit))!.At);
     }
 
     [Fact]
