@@ -85,8 +85,8 @@ namespace JALVITRA.Data.Json {
                         dict[prefix.TrimEnd('.')] = node.ToString(Formatting.None); break;
 
                     default:
-                        // Leaf value
-                        dict[prefix.TrimEnd('.')] = node.ToString(Formatting.None);
+                        // Leaf value; a string is written as its text (JValue.ToString), without JSON quotes
+                        dict[prefix.TrimEnd('.')] = node.Type == JTokenType.String ? node.ToString() : node.ToString(Formatting.None);
                         break;
                 }
             }

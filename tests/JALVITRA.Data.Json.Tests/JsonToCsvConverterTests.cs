@@ -7,9 +7,8 @@ public class JsonToCsvConverterTests
     [Fact]
     public void Convert_FlattensNestedObjectsAndQuotesCells()
     {
-        // String leaves are written as JSON text, so "a,b" arrives with its quotes and is escaped.
-        var json = "[{\"Id\":1,\"Pack\":{\"Id\":5},\"Tags\":[1,2],\"Note\":\"a,b\"},{\"Id\":2}]";
-        var expected = "Id,Note,Pack.Id,Tags\n1,\"\"\"a,b\"\"\",5,\"[1,2]\"\n2,,,\n";
+        var json = "[{\"Id\":1,\"Pack\":{\"Id\":5},\"Tags\":[1,2],\"Note\":\"a,b\"},{\"Id\":2,\"Sku\":\"P-2\",\"Say\":\"he said \\\"hi\\\"\"}]";
+        var expected = "Id,Note,Pack.Id,Say,Sku,Tags\n1,\"a,b\",5,,,\"[1,2]\"\n2,,,\"he said \"\"hi\"\"\",P-2,\n";
         Assert.Equal(expected, new JsonToCsvConverter().Convert(json).ReplaceLineEndings("\n"));
     }
 
