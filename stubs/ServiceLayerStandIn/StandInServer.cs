@@ -141,8 +141,13 @@ public sealed class StandInServer : IAsyncDisposable
                 foreach (var (name, value) in Clean(changes))
                 {
                     if (name == set.Key) continue;
+                    // Without the header, a sent item with the LineNum or InternalCode of a stored item
+                    // updates that item's sent properties; the others are appended.
                     if (value is JsonArray items && stored[name] is JsonArray collection && !replace)
-                        foreach (var item in items) collection.Add(item?.DeepClone());
+                        foreach (var item in items)
+                            if (item is JsonObject sent && collection.OfType<JsonObject>().FirstOrDefault(s => new[] { "LineNum", "InternalCode" }.Any(k => sent[k] is not null && Same(s[k], sent[k]))) is { } match)
+                                foreach (var (field, sentValue) in Clean(sent)) match[field] = sentValue?.DeepClone();
+                            else collection.Add(item?.DeepClone());
                     else stored[name] = value?.DeepClone();
                 }
                 return new Reply(204);
