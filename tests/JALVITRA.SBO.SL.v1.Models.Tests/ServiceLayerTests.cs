@@ -28,12 +28,17 @@ public class ServiceLayerTests
 
         var order = ctx.Orders.ByKey(3).GetValue();
         order.Comments = "Changed";
+        order.DocumentLines[1].Quantity = 5;
         ctx.UpdateObject(order);
         ctx.SaveChanges();
 
         var reader = new ServiceLayer(new Uri(server.BaseAddress, "b1s/v1/"));
         reader.Login("SBODEMO", "manager", "1234", "en-us").GetValue();
-        Assert.Equal("Changed", reader.Orders.ByKey(3).GetValue().Comments);
+        var changed = reader.Orders.ByKey(3).GetValue();
+        Assert.Equal("Changed", changed.Comments);
+        // The client sends every line; the stand-in updates the line with the sent LineNum.
+        Assert.Equal(3, changed.DocumentLines.Count);
+        Assert.Equal(5, changed.DocumentLines[1].Quantity);
     }
 
     [Fact]
