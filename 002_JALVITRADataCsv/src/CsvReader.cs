@@ -107,11 +107,10 @@ public class CsvReader: IDisposable, ICsvReader
             // ReSharper disable once RedundantAssignment
             int maxCount = 0;
 
-            // Without a header row the column count is the widest row, and the prepended zero
-            // keeps Max from throwing on an empty file. That width already includes the
-            // line-number field, so one extra name is generated.
+            // Without a header row the column count is the widest row less its line-number field,
+            // and the prepended zero keeps Max from throwing on an empty file.
             maxCount = this.GetLines()
-                           .Select(line => line.Item1)
+                           .Select(line => line.Item1 - 1)
                            .Prepend(maxCount)
                            .Max();
 

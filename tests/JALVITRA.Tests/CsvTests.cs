@@ -35,7 +35,7 @@ public class CsvTests
         var csv = (CsvReader)new CsvReaderService().Load(path);
         CsvFields row = csv.GetRows().First();
 
-        Assert.Equal(["#", "COL01", "COL02", "COL03", "COL04", "COL05"], csv.GetHeader());
+        Assert.Equal(["#", "COL01", "COL02", "COL03", "COL04"], csv.GetHeader());
         Assert.Equal((7, "Ana", 12.5m, ReportLevel.PageContent),
                      (row.GetValue<int>("COL01"), row.GetValue("COL02"), row.GetValue<decimal>("COL03"), row.GetEnumValue<ReportLevel>("COL04")));
         Assert.Equal(ReportLevel.FooterPage, csv.GetRows().Last().GetEnumValue<ReportLevel>("COL04"));
