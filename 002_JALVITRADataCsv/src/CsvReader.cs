@@ -492,7 +492,7 @@ public class CsvReader: IDisposable, ICsvReader
     /// </summary>
     /// <param name="withHeader">Indicate to count the header</param>
     /// <returns>Line number</returns>
-    public int LinesCount(bool withHeader = false) => this._logicalLines.Skip(withHeader ? 1 : 0).Count(t => !string.IsNullOrWhiteSpace(t) && !t.TrimStart().StartsWith(Settings.CommentChar));
+    public int LinesCount(bool withHeader = false) => this._logicalLines.Skip(withHeader ? this.Settings.HeaderIndex : this.Settings.HeaderIndex + 1).Count(t => !string.IsNullOrWhiteSpace(t) && !t.TrimStart().StartsWith(Settings.CommentChar));
 
     /// <summary>
     /// Returns all comments lines.

@@ -78,6 +78,16 @@ public class CsvTests
     }
 
     [Fact]
+    public void LinesCount_CountsHeaderRowOnlyWhenAsked()
+    {
+        ICsvReader csv = Load("-- note\nCode;Name\nA;1\nB;2\n", new Settings { Delimiter = ";", CommentChar = "--", HeaderIndex = 1 });
+        ICsvReader noHeader = Load("1,a\n2,b\n");
+
+        Assert.Equal((2, 3), (csv.LinesCount(), csv.LinesCount(true)));
+        Assert.Equal((2, 2), (noHeader.LinesCount(), noHeader.LinesCount(true)));
+    }
+
+    [Fact]
     public void Load_EmptyEscape_ReadsAsWithoutEscape()
     {
         ICsvReader csv = Load("1,\"x, y\"\n", new Settings { ScapeChar = "" });
