@@ -20,9 +20,9 @@ public enum FolioLetterEnum : int
     [global::Microsoft.OData.Client.OriginalNameAttribute("fLetterR")]
     FLetterR = 5,
     [global::Microsoft.OData.Client.OriginalNameAttribute("fLetterT")]
-    FLetterT = 5,
+    FLetterT = 6,
     [global::Microsoft.OData.Client.OriginalNameAttribute("fLetterX")]
-    FLetterX = 5,
+    FLetterX = 7,
     [global::Microsoft.OData.Client.OriginalNameAttribute("fLetterEMPTY")]
-    FLetterEMPTY = 5,
+    FLetterEMPTY = 8,
 }
