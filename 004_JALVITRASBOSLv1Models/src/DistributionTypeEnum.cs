@@ -3,7 +3,7 @@ using Microsoft.OData.Client;
 namespace JALVITRA.SBO.SL.v1.Models
 {
     /// <summary>
-    /// Values travel as the attribute strings, so each member keeps its own service name.
+    /// Each member has its own value, so it travels as its own attribute string.
     /// </summary>
     [OriginalNameAttribute("DistributionTypeEnum")]
     public enum DistributionTypeEnum
@@ -11,12 +11,12 @@ namespace JALVITRA.SBO.SL.v1.Models
         [OriginalNameAttribute("dtUser")]
         DtUser = 0,
         [OriginalNameAttribute("dtEmployee")]
-        DtEmployee = 0,
+        DtEmployee = 1,
         [OriginalNameAttribute("dtContactPerson")]
-        DtContactPerson = 0,
+        DtContactPerson = 2,
         [OriginalNameAttribute("dtDistributionList")]
-        DtDistributionList = 0,
+        DtDistributionList = 3,
         [OriginalNameAttribute("dtOther")]
-        DtOther = 0,
+        DtOther = 4,
     }
 }
