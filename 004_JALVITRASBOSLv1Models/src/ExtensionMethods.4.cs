@@ -87,11 +87,10 @@ namespace JALVITRA.SBO.SL.v1.Models
         /// <summary>
         /// There are no comments for NFModelByKey in the schema.
         /// </summary>
-        public static NFModelSingle ByKey(this DataServiceQuery<NFModel> _source, string absEntry)
+        public static NFModelSingle ByKey(this DataServiceQuery<NFModel> _source, int absEntry)
         {
-            // This AbsEntry is typed as a string here, while the CIGCode and CUPCode overloads
-            // take an int for a key of the same name. The parameter type must follow this entity's
-            // schema, because it decides whether the key is quoted.
+            // This AbsEntry is an int, as in the CIGCode and CUPCode overloads. The parameter type
+            // must follow this entity's schema, because it decides whether the key is quoted.
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object>
             {
                 { "AbsEntry", absEntry }
@@ -196,7 +195,7 @@ namespace JALVITRA.SBO.SL.v1.Models
         /// </summary>
         public static CIGCodeSingle ByKey(this DataServiceQuery<CIGCode> _source, int absEntry)
         {
-            // This is an int key, unlike NFModel's string AbsEntry, so the value is written
+            // This is an int key, like NFModel's AbsEntry, so the value is written
             // without quotes.
             System.Collections.Generic.IDictionary<string, object> _keys = new System.Collections.Generic.Dictionary<string, object>
             {
