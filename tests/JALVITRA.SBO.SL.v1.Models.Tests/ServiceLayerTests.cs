@@ -25,10 +25,12 @@ public class ServiceLayerTests
 
         Assert.Equal("C30000", ctx.Orders.ByKey(2).GetValue().CardCode);
         Assert.Equal("A00003", ctx.Items.ByKey("A00003").GetValue().ItemCode);
+        Assert.EndsWith("/NFModels(12)", ctx.NFModels.ByKey(12).RequestUri.ToString());
 
         var order = ctx.Orders.ByKey(3).GetValue();
         order.Comments = "Changed";
         order.DocumentLines[1].Quantity = 5;
+        order.Letter = FolioLetterEnum.FLetterX;
         ctx.UpdateObject(order);
         ctx.SaveChanges();
 
@@ -39,6 +41,7 @@ public class ServiceLayerTests
         // The client sends every line; the stand-in updates the line with the sent LineNum.
         Assert.Equal(3, changed.DocumentLines.Count);
         Assert.Equal(5, changed.DocumentLines[1].Quantity);
+        Assert.Equal(7, (int)changed.Letter);
     }
 
     [Fact]
