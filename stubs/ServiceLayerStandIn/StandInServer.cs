@@ -144,10 +144,14 @@ public sealed class StandInServer : IAsyncDisposable
                     // Without the header, a sent item with the LineNum or InternalCode of a stored item
                     // updates that item's sent properties; the others are appended.
                     if (value is JsonArray items && stored[name] is JsonArray collection && !replace)
+                    {
                         foreach (var item in items)
-                            if (item is JsonObject sent && collection.OfType<JsonObject>().FirstOrDefault(s => new[] { "LineNum", "InternalCode" }.Any(k => sent[k] is not null && Same(s[k], sent[k]))) is { } match)
-                                foreach (var (field, sentValue) in Clean(sent)) match[field] = sentValue?.DeepClone();
-                            else collection.Add(item?.DeepClone());
+                        {
+                            var match = item is JsonObject sent ? collection.OfType<JsonObject>().FirstOrDefault(s => SameItem(s, sent)) : null;
+                            if (match is null) collection.Add(item?.DeepClone());
+                            else foreach (var (field, sentValue) in Clean((JsonObject)item)) match[field] = sentValue?.DeepClone();
+                        }
+                    }
                     else stored[name] = value?.DeepClone();
                 }
                 return new Reply(204);
@@ -275,6 +279,10 @@ public sealed class StandInServer : IAsyncDisposable
 
     // Keys and filter values are compared by their JSON text, so 'C1' and 5 never match each other.
     private static bool Same(JsonNode a, JsonNode b) => (a?.ToJsonString() ?? "null") == (b?.ToJsonString() ?? "null");
+
+    // A collection item is the same line or contact when it carries the stored item's LineNum or InternalCode.
+    private static bool SameItem(JsonObject stored, JsonObject sent) =>
+        new[] { "LineNum", "InternalCode" }.Any(key => sent[key] is not null && Same(stored[key], sent[key]));
 
     private static Reply NotAllowed() => Error(405, "-1", "Method not allowed on this resource.");
 
