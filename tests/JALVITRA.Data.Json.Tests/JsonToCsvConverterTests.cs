@@ -7,8 +7,8 @@ public class JsonToCsvConverterTests
     [Fact]
     public void Convert_FlattensNestedObjectsAndQuotesCells()
     {
-        var json = "[{\"Id\":1,\"Pack\":{\"Id\":5},\"Tags\":[1,2],\"Note\":\"a,b\"},{\"Id\":2,\"Sku\":\"P-2\",\"Say\":\"he said \\\"hi\\\"\"}]";
-        var expected = "Id,Note,Pack.Id,Say,Sku,Tags\n1,\"a,b\",5,,,\"[1,2]\"\n2,,,\"he said \"\"hi\"\"\",P-2,\n";
+        var json = "[{\"Id\":1,\"Pack\":{\"Id\":5},\"Tags\":[1,2],\"Note\":\"a,b\"},{\"Id\":2,\"Sku\":\"P-2\",\"Say\":\"he said \\\"hi\\\"\",\"At\":\"2026-12-01T08:30:00+02:00\"}]";
+        var expected = "At,Id,Note,Pack.Id,Say,Sku,Tags\n,1,\"a,b\",5,,,\"[1,2]\"\n2026-12-01T08:30:00+02:00,2,,,\"he said \"\"hi\"\"\",P-2,\n";
         Assert.Equal(expected, new JsonToCsvConverter().Convert(json).ReplaceLineEndings("\n"));
     }
 
