@@ -10,7 +10,10 @@ namespace JALVITRA.Data.Json {
     public class JsonToCsvConverter {
 
         public string Convert(string json) {
-            var token = JToken.Parse(json);
+            // As JToken.Parse, but date-like text stays a string leaf instead of a date shifted to UTC
+            using var reader = new JsonTextReader(new StringReader(json)) { DateParseHandling = DateParseHandling.None };
+            var token = JToken.Load(reader);
+            while (reader.Read()) { } // trailing content other than a comment throws, as in JToken.Parse
 
             // Handle either array or single object
             var arr = token as JArray ?? new JArray(token);
