@@ -71,9 +71,8 @@ namespace JALVITRA.Data.Json {
 
         public static bool IsValid(string json, string schemaJson, out IList<string>? errors) {
             var schema = JSchema.Parse(schemaJson);
-            // The instance must be a JSON object; a top-level array or scalar makes JObject.Parse
-            // throw instead of returning false.
-            var instance = JObject.Parse(json);
+            // The instance may be any JSON value: an object, an array or a scalar.
+            var instance = JToken.Parse(json);
 
             return instance.IsValid(schema, out errors);
         }
