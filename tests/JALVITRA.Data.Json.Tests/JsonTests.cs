@@ -60,6 +60,8 @@ public class JsonTests
     {
         Assert.True(Json.IsValid("{\"Name\":\"Ann\",\"Count\":2}", Json.CreateSchema<Item>(), out var errors));
         Assert.Empty(errors!);
+        Assert.True(Json.IsValid("[{\"Name\":\"Ann\",\"Count\":2}]", Json.CreateSchema<List<Item>>(), out errors));
+        Assert.Empty(errors!);
     }
 
     [Theory]
