@@ -18,7 +18,7 @@ public static class EnumHelper
             .ToList();
 
         if (@default is null)
-            return items.Cast<IComboBox<TEnum>>().ToArray();
+            return items.ToArray();
 
         var selected = items.FirstOrDefault(x => x.OptionObject.Equals(@default.Value));
 
@@ -32,7 +32,7 @@ public static class EnumHelper
             items.Insert(0, new ComboBoxSelect<TEnum>("- Select -"));
         }
 
-        return items.Cast<IComboBox<TEnum>>().ToArray();
+        return items.ToArray();
     }
 
     public static TEnum Select<TEnum>(string name, bool ignoreCase = true) where TEnum : struct, Enum
