@@ -16,12 +16,11 @@ public static partial class Resources
     {
         // Matching is by suffix, so several resources can match; only the first is read, in
         // manifest order.
-        var t = assembly.GetManifestResourceNames().Where(t => t.EndsWith(resourceName)).ToArray();
-        if (t.Length == 0) throw new Exception("Resource " + resourceName + " not found in assembly " + assembly.GetName().Name);
-        using var stream = assembly.GetManifestResourceStream(t.FirstOrDefault() ?? string.Empty);
+        var names = assembly.GetManifestResourceNames().Where(name => name.EndsWith(resourceName)).ToArray();
+        if (names.Length == 0) throw new Exception("Resource " + resourceName + " not found in assembly " + assembly.GetName().Name);
+        using var stream = assembly.GetManifestResourceStream(names.FirstOrDefault() ?? string.Empty);
         if (stream == null) throw new Exception($"The resource '{resourceName}' not found.");
         using var reader = new StreamReader(stream);
-        var result = reader.ReadToEnd();
-        return result;
+        return reader.ReadToEnd();
     }
 }
