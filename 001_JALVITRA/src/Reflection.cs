@@ -13,8 +13,7 @@ public static class Reflection
     {
         // Reference types count as nullable here, so this is true for string and for int?, but
         // false for int.
-        var type = typeof(T);
-        return IsNullableType(type);
+        return IsNullableType(typeof(T));
     }
 
     /// <summary>

@@ -26,8 +26,7 @@ public class Client(IServLayerConnDetails details) : IClient
     {
         var res = await _servLayer.Request(GetObjectResource(objType), docKey).GetAsync<string>();
         Details.Logger?.LogDebug("{objType} - Getting the DK:{docKey}", objType.ToString(), docKey);
-        var ret = Json.From<TObject>(res);
-        return ret;
+        return Json.From<TObject>(res);
     }
 
     public async Task<TObject[]> GetList<TObject>(BoObjectTypes objType)

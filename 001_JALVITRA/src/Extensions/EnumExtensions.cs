@@ -14,8 +14,7 @@ public static class EnumExtensions
 
     public static string GetAbbreviation(this Enum value)
     {
-        var str = value.GetDescriptionOrName();
-        return str.GetUpperChars();
+        return value.GetDescriptionOrName().GetUpperChars();
     }
 
     public static string GetDescriptionOrName(this Enum value)
