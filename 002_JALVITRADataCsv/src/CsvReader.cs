@@ -407,25 +407,21 @@ public class CsvReader: IDisposable, ICsvReader
                      (
                       t =>
                       {
-                          string str = t;
-                          int i;
                           int c;
                           if (!cursor)
                           {
                               // Numbering restarts at 1 on each enumeration because count is local
                               // to this call.
-                              i = count;
-                              count = i + 1;
-                              c     = i;
+                              c = count;
+                              count = c + 1;
                           }
                           else
                           {
-                              i = this._lineCursor;
-                              this._lineCursor = i + 1;
-                              c              = i;
+                              c = this._lineCursor;
+                              this._lineCursor = c + 1;
                           }
 
-                          return this.NormalizeField(str, c);
+                          return this.NormalizeField(t, c);
                       }
                      ))
         {
@@ -459,23 +455,19 @@ public class CsvReader: IDisposable, ICsvReader
                      (
                       t =>
                       {
-                          string str = t;
-                          int i;
                           int c;
                           if (!cursor)
                           {
-                              i = count;
-                              count = i + 1;
-                              c     = i;
+                              c = count;
+                              count = c + 1;
                           }
                           else
                           {
-                              i = this._lineCursor;
-                              this._lineCursor = i + 1;
-                              c              = i;
+                              c = this._lineCursor;
+                              this._lineCursor = c + 1;
                           }
 
-                          return this.NormalizeField(str, c);
+                          return this.NormalizeField(t, c);
                       }
                      ))
         {
