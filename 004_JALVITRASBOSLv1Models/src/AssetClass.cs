@@ -16,9 +16,9 @@ namespace JALVITRA.SBO.SL.v1.Models {
         /// <param name="code">Initial value of Code.</param>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         public static AssetClass CreateAssetClass(string code) {
-            AssetClass s = new AssetClass();
-            s.Code = code;
-            return s;
+            AssetClass assetClass = new AssetClass();
+            assetClass.Code = code;
+            return assetClass;
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private string _Code;

@@ -58,9 +58,9 @@ namespace JALVITRA.SBO.SL.v1.Models {
         /// <param name="code">Initial value of Code.</param>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         public static AssetDepreciationGroup CreateAssetDepreciationGroup(string code) {
-            AssetDepreciationGroup s = new AssetDepreciationGroup();
-            s.Code = code;
-            return s;
+            AssetDepreciationGroup assetDepreciationGroup = new AssetDepreciationGroup();
+            assetDepreciationGroup.Code = code;
+            return assetDepreciationGroup;
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         private string _Code;

@@ -13,9 +13,9 @@ namespace JALVITRA.SBO.SL.v1.Models {
         /// <param name="absEntry">Initial value of AbsEntry.</param>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         public static BinLocationAttribute CreateBinLocationAttribute(int absEntry) {
-            BinLocationAttribute binLocationAttribu = new BinLocationAttribute();
-            binLocationAttribu.AbsEntry = absEntry;
-            return binLocationAttribu;
+            BinLocationAttribute binLocationAttribute = new BinLocationAttribute();
+            binLocationAttribute.AbsEntry = absEntry;
+            return binLocationAttribute;
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("Attribute")]

@@ -10,9 +10,9 @@ namespace JALVITRA.SBO.SL.v1.Models
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         public static Branch CreateBranch(int code)
         {
-            Branch self = new Branch();
-            self.Code = code;
-            return self;
+            Branch branch = new Branch();
+            branch.Code = code;
+            return branch;
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]

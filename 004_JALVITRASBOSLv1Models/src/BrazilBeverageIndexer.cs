@@ -89,9 +89,9 @@ namespace JALVITRA.SBO.SL.v1.Models
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         public static BrazilBeverageIndexer CreateBrazilBeverageIndexer(int beverageID)
         {
-            BrazilBeverageIndexer self = new BrazilBeverageIndexer();
-            self.BeverageID = beverageID;
-            return self;
+            BrazilBeverageIndexer brazilBeverageIndexer = new BrazilBeverageIndexer();
+            brazilBeverageIndexer.BeverageID = beverageID;
+            return brazilBeverageIndexer;
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]

@@ -8,9 +8,9 @@ namespace JALVITRA.SBO.SL.v1.Models {
         /// <param name="emailGroupCode">Initial value of EmailGroupCode.</param>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         public static EmailGroup CreateEmailGroup(string emailGroupCode) {
-            EmailGroup EmailGroup = new EmailGroup();
-            EmailGroup.EmailGroupCode = emailGroupCode;
-            return EmailGroup;
+            EmailGroup emailGroup = new EmailGroup();
+            emailGroup.EmailGroupCode = emailGroupCode;
+            return emailGroup;
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("EmailGroupCode")]

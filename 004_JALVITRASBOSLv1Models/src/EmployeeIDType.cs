@@ -35,9 +35,9 @@ namespace JALVITRA.SBO.SL.v1.Models {
         /// <param name="iDType">Initial value of IDType.</param>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         public static EmployeeIDType CreateEmployeeIDType(string iDType) {
-            EmployeeIDType EmployeeIDType = new EmployeeIDType();
-            EmployeeIDType.IDType = iDType;
-            return EmployeeIDType;
+            EmployeeIDType employeeIDType = new EmployeeIDType();
+            employeeIDType.IDType = iDType;
+            return employeeIDType;
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("IDType")]

@@ -10,10 +10,10 @@ namespace JALVITRA.SBO.SL.v1.Models {
         /// <param name="picture">Initial value of Picture.</param>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         public static EmployeeImage CreateEmployeeImage(int employeeNo, int picture) {
-            EmployeeImage EmployeeImage = new EmployeeImage();
-            EmployeeImage.EmployeeNo = employeeNo;
-            EmployeeImage.Picture = picture;
-            return EmployeeImage;
+            EmployeeImage employeeImage = new EmployeeImage();
+            employeeImage.EmployeeNo = employeeNo;
+            employeeImage.Picture = picture;
+            return employeeImage;
         }
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         [Microsoft.OData.Client.OriginalNameAttribute("EmployeeNo")]

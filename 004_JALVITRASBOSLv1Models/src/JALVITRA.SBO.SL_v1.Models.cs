@@ -539,9 +539,9 @@ namespace JALVITRA.SBO.SL.v1.Models {
         /// <param name="code">Initial value of Code.</param>
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         public static EDFProtocol CreateEDFProtocol(global::JALVITRA.SBO.SL.v1.Models.ElectronicDocProtocolCodeStrEnum code) {
-            EDFProtocol edFProtocol = new EDFProtocol();
-            edFProtocol.Code = code;
-            return edFProtocol;
+            EDFProtocol eDFProtocol = new EDFProtocol();
+            eDFProtocol.Code = code;
+            return eDFProtocol;
         }
         /// <summary>
         /// Backing field for the Code property.

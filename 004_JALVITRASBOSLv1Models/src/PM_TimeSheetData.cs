@@ -57,9 +57,9 @@ namespace JALVITRA.SBO.SL.v1.Models {
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         public static PM_TimeSheetData CreatePM_TimeSheetData(int absEntry)
         {
-            PM_TimeSheetData s = new PM_TimeSheetData();
-            s.AbsEntry = absEntry;
-            return s;
+            PM_TimeSheetData pM_TimeSheetData = new PM_TimeSheetData();
+            pM_TimeSheetData.AbsEntry = absEntry;
+            return pM_TimeSheetData;
         }
 
         [GeneratedCode("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]

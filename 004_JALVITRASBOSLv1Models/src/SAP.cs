@@ -112,9 +112,9 @@ namespace JALVITRA.SBO.SL.v1.Models
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
         public static ISDRecipientInvoice CreateISDRecipientInvoice(int documentEntry)
         {
-            ISDRecipientInvoice isDRecipientInvoice = new ISDRecipientInvoice();
-            isDRecipientInvoice.DocumentEntry = documentEntry;
-            return isDRecipientInvoice;
+            ISDRecipientInvoice iSDRecipientInvoice = new ISDRecipientInvoice();
+            iSDRecipientInvoice.DocumentEntry = documentEntry;
+            return iSDRecipientInvoice;
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "#VersionNumber#")]
