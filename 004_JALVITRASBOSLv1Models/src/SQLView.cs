@@ -94,20 +94,20 @@ namespace JALVITRA.SBO.SL.v1.Models {
         
         [Microsoft.OData.Client.OriginalNameAttribute("Expose")]
         public virtual Microsoft.OData.Client.DataServiceActionQuery Expose() {
-            var self = this.Context.EntityTracker.TryGetEntityDescriptor(this);
-            if (self == null) {
+            var entityDescriptor = this.Context.EntityTracker.TryGetEntityDescriptor(this);
+            if (entityDescriptor == null) {
                 throw new System.Exception("cannot find entity");
             }
-            return new Microsoft.OData.Client.DataServiceActionQuery(this.Context, self.EditLink.OriginalString.Trim('/')+"/SAPB1.Expose");
+            return new Microsoft.OData.Client.DataServiceActionQuery(this.Context, entityDescriptor.EditLink.OriginalString.Trim('/')+"/SAPB1.Expose");
         }
         
         [Microsoft.OData.Client.OriginalNameAttribute("Unexpose")]
         public virtual Microsoft.OData.Client.DataServiceActionQuery Unexpose() {
-            var self = this.Context.EntityTracker.TryGetEntityDescriptor(this);
-            if (self == null) {
+            var entityDescriptor = this.Context.EntityTracker.TryGetEntityDescriptor(this);
+            if (entityDescriptor == null) {
                 throw new System.Exception("cannot find entity");
             }
-            return new Microsoft.OData.Client.DataServiceActionQuery(this.Context, self.EditLink.OriginalString.Trim('/')+"/SAPB1.Unexpose");
+            return new Microsoft.OData.Client.DataServiceActionQuery(this.Context, entityDescriptor.EditLink.OriginalString.Trim('/')+"/SAPB1.Unexpose");
         }
         
         /// <summary>
