@@ -31,7 +31,7 @@ namespace JALVITRA.SBO.SL.v1.Models
                 {
                     throw new NotSupportedException("The previous function is not composable.");
                 }
-                if ((object)_BusinessPlaces == null)
+                if ((this._BusinessPlaces == null))
                 {
                     _BusinessPlaces = Context.CreateQuery<BusinessPlace>(GetPath("BusinessPlaces"));
                 }
@@ -49,7 +49,7 @@ namespace JALVITRA.SBO.SL.v1.Models
                 {
                     throw new NotSupportedException("The previous function is not composable.");
                 }
-                if ((object)_Warehouses == null)
+                if ((this._Warehouses == null))
                 {
                     _Warehouses = Context.CreateQuery<Warehouse>(GetPath("Warehouses"));
                 }

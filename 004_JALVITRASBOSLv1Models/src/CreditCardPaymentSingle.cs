@@ -29,7 +29,7 @@ namespace JALVITRA.SBO.SL.v1.Models
                 {
                     throw new NotSupportedException("The previous function is not composable.");
                 }
-                if ((object)_CreditPaymentMethods == null)
+                if ((this._CreditPaymentMethods == null))
                 {
                     _CreditPaymentMethods = Context.CreateQuery<CreditPaymentMethod>(GetPath("CreditPaymentMethods"));
                 }

@@ -35,7 +35,7 @@ namespace JALVITRA.SBO.SL.v1.Models
                 {
                     throw new NotSupportedException("The previous function is not composable.");
                 }
-                if ((object)_BusinessPartners == null)
+                if ((this._BusinessPartners == null))
                 {
                     _BusinessPartners = Context.CreateQuery<BusinessPartner>(GetPath("BusinessPartners"));
                 }
@@ -53,7 +53,7 @@ namespace JALVITRA.SBO.SL.v1.Models
                 {
                     throw new NotSupportedException("The previous function is not composable.");
                 }
-                if ((object)_ChartOfAccount == null)
+                if ((this._ChartOfAccount == null))
                 {
                     _ChartOfAccount = new ChartOfAccountSingle(Context, GetPath("ChartOfAccount"));
                 }
@@ -71,7 +71,7 @@ namespace JALVITRA.SBO.SL.v1.Models
                 {
                     throw new NotSupportedException("The previous function is not composable.");
                 }
-                if ((object)_Country == null)
+                if ((this._Country == null))
                 {
                     _Country = new CountrySingle(Context, GetPath("Country"));
                 }
@@ -89,7 +89,7 @@ namespace JALVITRA.SBO.SL.v1.Models
                 {
                     throw new NotSupportedException("The previous function is not composable.");
                 }
-                if ((object)_CreditPaymentMethods == null)
+                if ((this._CreditPaymentMethods == null))
                 {
                     _CreditPaymentMethods = Context.CreateQuery<CreditPaymentMethod>(GetPath("CreditPaymentMethods"));
                 }
