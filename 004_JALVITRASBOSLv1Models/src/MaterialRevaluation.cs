@@ -552,7 +552,7 @@ namespace JALVITRA.SBO.SL.v1.Models
             {
                 throw new System.Exception("cannot find entity");
             }
-            return new Microsoft.OData.Client.DataServiceActionQuery(this.Context, entityDescriptor.EditLink.OriginalString.Trim("/".ToCharArray()) + "/SAPB1.Cancel");
+            return new Microsoft.OData.Client.DataServiceActionQuery(this.Context, entityDescriptor.EditLink.OriginalString.Trim('/') + "/SAPB1.Cancel");
         }
         /// <summary>
         /// There are no comments for the Close in the schema.
@@ -565,7 +565,7 @@ namespace JALVITRA.SBO.SL.v1.Models
             {
                 throw new System.Exception("cannot find entity");
             }
-            return new Microsoft.OData.Client.DataServiceActionQuery(this.Context, entityDescriptor.EditLink.OriginalString.Trim("/".ToCharArray()) + "/SAPB1.Close");
+            return new Microsoft.OData.Client.DataServiceActionQuery(this.Context, entityDescriptor.EditLink.OriginalString.Trim('/') + "/SAPB1.Close");
         }
         #endregion
     }
