@@ -353,7 +353,7 @@ public class CsvReader: IDisposable, ICsvReader
                     try
                     {
                         int index = this.GetHeaderIndex(header);
-                        eoColl.Add(header, index >= 0 && index < lines.Item2.Length ? lines.Item2[index] : string.Empty);
+                        eoColl[header] = index >= 0 && index < lines.Item2.Length ? lines.Item2[index] : string.Empty;
                     }
                     catch
                     {

@@ -75,6 +75,9 @@ public class CsvTests
 
         Assert.Equal(["Name", "City"], csv.GetHeader(false));
         Assert.Equal("Porto", ((CsvReader)csv).GetRows().Single().GetValue("City"));
+
+        var repeated = (CsvReader)Load("Name;;;City\nAna;x;y;Porto\n", new Settings { Delimiter = ";", HeaderIndex = 0 });
+        Assert.Equal("Porto", ((IDictionary<string, object?>)repeated.GetRecords().Single())["City"]);
     }
 
     [Fact]
