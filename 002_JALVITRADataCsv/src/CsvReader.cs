@@ -229,10 +229,11 @@ public class CsvReader: IDisposable, ICsvReader
 
         string ret = result.ToString().Trim();
 
-        // Only one pair of surrounding quotes is removed; inner quotes are kept.
+        // Only one pair of surrounding quotes is removed; each escape inside them becomes a quote.
         if (!string.IsNullOrEmpty(quote) && ret.StartsWith(quote) && ret.EndsWith(quote) && (ret.Length >= quote.Length * 2))
         {
             ret = ret[quote.Length..^quote.Length];
+            ret = string.IsNullOrEmpty(escape) ? ret : ret.Replace(escape, quote);
         }
 
         return ret;

@@ -63,7 +63,7 @@ public class CsvTests
     {
         ICsvReader csv = Load("1,\"Smith, John\",12.5\n\"3\",\"Say hi\"\n4,\"two\nlines \"\"q\"\"\",x\n");
 
-        Assert.Equal([["1", "1", "Smith, John", "12.5"], ["2", "3", "Say hi"], ["3", "4", "two\nlines \"\"q\"\"", "x"]],
+        Assert.Equal([["1", "1", "Smith, John", "12.5"], ["2", "3", "Say hi"], ["3", "4", "two\nlines \"q\"", "x"]],
                      csv.GetLines().Select(l => l.Fields));
         Assert.Equal("Smith, John", ((CsvReader)csv).GetRows().First().GetValue("COL02"));
     }
