@@ -91,11 +91,13 @@ public class CsvTests
     }
 
     [Fact]
-    public void Load_EmptyEscape_ReadsAsWithoutEscape()
+    public void Load_EmptyEscapeOrQuote_ReadsAsWithoutThem()
     {
         ICsvReader csv = Load("1,\"x, y\"\n", new Settings { ScapeChar = "" });
+        ICsvReader unquoted = Load("1,x\n", new Settings { QuoteChar = "" });
 
         Assert.Equal(["1", "1", "x, y"], csv.GetLines().Single().Fields);
+        Assert.Equal(["1", "1", "x"], unquoted.GetLines().Single().Fields);
     }
 
     [Theory]

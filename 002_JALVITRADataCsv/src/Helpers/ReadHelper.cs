@@ -26,7 +26,7 @@ public static class ReadHelper
             string? currentEscape = !string.IsNullOrEmpty(escape) ? content.SubStringMax(i, escape.Length) : null;
             string? currentDelimiter = !string.IsNullOrEmpty(escape) ? content.SubStringMax(i, delimiter.Length) : null;
 
-            if (!inQuote && quote is not null && currentQuote.Equals(quote))
+            if (!inQuote && !string.IsNullOrEmpty(quote) && currentQuote.Equals(quote))
             {
                 inQuote = true;
                 ret += quote;
@@ -46,7 +46,7 @@ public static class ReadHelper
                     i += escape.Length-1;
                     continue;
                 }
-                if (quote is not null && currentQuote.Equals(quote))
+                if (!string.IsNullOrEmpty(quote) && currentQuote.Equals(quote))
                 {
                     inQuote = false;
                     ret += quote;
