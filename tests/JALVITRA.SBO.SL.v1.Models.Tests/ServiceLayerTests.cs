@@ -42,6 +42,7 @@ public class ServiceLayerTests
         Assert.Equal(3, changed.DocumentLines.Count);
         Assert.Equal(5, changed.DocumentLines[1].Quantity);
         Assert.Equal(7, (int)changed.Letter);
+        Assert.Equal("EditTextPassword", JALVITRA.SBO.GlobalConfigVarType.EditTextPassword.ToString());
     }
 
     [Fact]

@@ -9,10 +9,10 @@ public enum GlobalConfigVarType
     EditText = 16,
   
     /// <summary>
-    /// Same value 16 as EditText; only the serialized string tells them apart.
+    /// Its own value, so it is not taken for EditText; it serializes as 16:1.
     /// </summary>
     [EnumMember(Value = "16:1")]
-    EditTextPassword = 16,
+    EditTextPassword = 17,
 
     [EnumMember(Value = "121")]
     Checkbox = 121,
